@@ -1,0 +1,997 @@
+using AxWMPLib;
+using DotNetSpeech;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Bingo
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// 加载配置文件config.ini里的设置
+        /// </summary>
+        protected void LoadConfig()
+        {
+            cf.fileName = AppDomain.CurrentDomain.BaseDirectory + "\\config.ini";
+
+            tbNameList.Text = cf["NumList"];
+
+            //主窗体标题
+            string sMainTitle = string.Empty;
+            sMainTitle = cf["MainTitle"];
+            if (!string.IsNullOrEmpty(sMainTitle))
+            {
+                this.Text = sMainTitle;
+                tbForm1Name.Text = sMainTitle;
+            }
+            //欢迎语
+            string sHuanYing = string.Empty;
+            sHuanYing = cf["HuanYing"];
+            if (!string.IsNullOrEmpty(sHuanYing))
+            {
+                toolStripStatusLabel1.Text = sHuanYing;
+            }
+            else
+            {
+                toolStripStatusLabel1.Text = "欢迎使用抽奖摇号器！";
+            }
+
+            // 系统标题
+            string sTitle = cf["Title"];
+            if (!string.IsNullOrEmpty(sTitle))
+            {
+                lblTitle.Text = sTitle;
+                tbTitle.Text = sTitle;
+            }
+            string strTitleFont = cf["TitleFont"];
+            FontConverter fc = new FontConverter();
+            if (!string.IsNullOrEmpty(strTitleFont))
+            {
+                Font f = (Font)fc.ConvertFromString(strTitleFont);
+                lblTitle.Font = f;
+            }
+
+            string sTitleColor = cf["TitleColor"];
+            if (!string.IsNullOrEmpty(sTitleColor))
+            {
+                lblTitle.ForeColor = System.Drawing.ColorTranslator.FromHtml(sTitleColor);
+            }
+            string sTitlePosition = cf["TitlePosition"];
+            if (!string.IsNullOrEmpty(sTitlePosition))
+            {
+                string[] str1 = sTitlePosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+
+                if (2 == str1.Count<string>())
+                {
+                    int x = Convert.ToInt32(str1[0]);
+                    int y = Convert.ToInt32(str1[1]);
+                    this.lblTitle.Location = new System.Drawing.Point(x, y);
+                }
+            }
+
+            //副标题名称
+            string sTitleFu = cf["TitleFu"];
+            if (!string.IsNullOrEmpty(sTitleFu))
+            {
+                lblTitleFu.Text = sTitleFu;
+                tbTitleFu.Text = sTitleFu;
+            }
+            string strTitleFuFont = cf["TitleFuFont"];
+            FontConverter fci = new FontConverter();
+            if (!string.IsNullOrEmpty(strTitleFuFont))
+            {
+                Font fu = (Font)fci.ConvertFromString(strTitleFuFont);
+                lblTitleFu.Font = fu;
+            }
+
+            string sTitleFuColor = cf["TitleFuColor"];
+            if (!string.IsNullOrEmpty(sTitleFuColor))
+            {
+                lblTitleFu.ForeColor = System.Drawing.ColorTranslator.FromHtml(sTitleFuColor);
+            }
+            string sTitleFuPosition = cf["TitleFuPosition"];
+            if (!string.IsNullOrEmpty(sTitleFuPosition))
+            {
+                string[] str1 = sTitleFuPosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+
+                if (2 == str1.Count<string>())
+                {
+                    int x = Convert.ToInt32(str1[0]);
+                    int y = Convert.ToInt32(str1[1]);
+                    this.lblTitleFu.Location = new System.Drawing.Point(x, y);
+                }
+            }
+
+            string sBingoNumPosition = cf["BingoNumPosition"];
+            if (!string.IsNullOrEmpty(sBingoNumPosition))
+            {
+                string[] str1 = sBingoNumPosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+
+                if (2 == str1.Count<string>())
+                {
+                    int x = Convert.ToInt32(str1[0]);
+                    int y = Convert.ToInt32(str1[1]);
+                    this.lblBingoNum.Location = new System.Drawing.Point(x, y);
+                }
+            }
+            string strBingoNumFont = cf["BingoNumFont"];
+            if (!string.IsNullOrEmpty(strBingoNumFont))
+            {
+                Font f = (Font)fc.ConvertFromString(strBingoNumFont);
+                lblBingoNum.Font = f;
+            }
+
+            string spBingoColor = cf["BingoNumColor"];
+            if (!string.IsNullOrEmpty(spBingoColor))
+            {
+                lblBingoNum.ForeColor = System.Drawing.ColorTranslator.FromHtml(spBingoColor);
+            }
+
+            string strBtnStartFont = cf["ButtonStartFont"];
+            if (!string.IsNullOrEmpty(strBtnStartFont))
+            {
+                Font f = (Font)fc.ConvertFromString(strBtnStartFont);
+                btnStart.Font = f;
+            }
+
+            string sBtnStartBackColor = cf["ButtonStartBackColor"];
+            if (!string.IsNullOrEmpty(sBtnStartBackColor)) btnStart.BackColor = System.Drawing.ColorTranslator.FromHtml(sBtnStartBackColor);
+
+            string sBtnStartForeColor = cf["ButtonStartForeColor"];
+            if (!string.IsNullOrEmpty(sBtnStartForeColor)) btnStart.ForeColor = System.Drawing.ColorTranslator.FromHtml(sBtnStartForeColor);
+
+            // 背景图片
+            string strImageBJ = cf["BackgroundImage"];
+            if ((!string.IsNullOrEmpty(strImageBJ)) && File.Exists(strImageBJ))
+            {
+                this.pictureBoxBJ.ImageLocation = strImageBJ;
+                this.pictureBoxBJ.SizeMode = PictureBoxSizeMode.StretchImage;
+
+                BackgroundImage = Image.FromFile(strImageBJ);
+                BackgroundImageLayout = ImageLayout.Stretch;
+
+                SetButtonTransparent();
+            }
+
+            string sQiTaGongNeng = cf["QiTaGongNeng"];
+            if (!string.IsNullOrEmpty(sQiTaGongNeng) && ("1" == sQiTaGongNeng))
+            {
+                cbQiTaGongNeng.Checked = true;
+                rbQianJiGe.Enabled = true;
+                nudNum.Enabled = true;
+                rbHaoMaHeShunXu.Enabled = true;
+            }
+            string strHaoMaHeShunXu = cf["HaoMaHeShunXu"];
+            if (!string.IsNullOrEmpty(strHaoMaHeShunXu))
+            {
+                if ("1" == strHaoMaHeShunXu)
+                {
+                    rbQianJiGe.Checked = false;
+                    rbHaoMaHeShunXu.Checked = true;
+                }
+                else
+                {
+                    rbQianJiGe.Checked = true;
+                    rbHaoMaHeShunXu.Checked = false;
+                }
+            }
+
+            //画面上方正中央的Logo
+            string strLogo = cf["Logo"];
+            if ((!string.IsNullOrEmpty(strLogo)) && File.Exists(strLogo))
+            {
+                this.pictureBoxLogo.ImageLocation = strLogo;
+                this.pictureBoxLogo.SizeMode = PictureBoxSizeMode.StretchImage;
+            }
+            string strLogoLocation = cf["LogoLocation"];
+            if (!string.IsNullOrEmpty(strLogoLocation))
+            {
+                string[] str1 = strLogoLocation.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                if (2 == str1.Count<string>())
+                {
+                    int x = Convert.ToInt32(str1[0]);
+                    int y = Convert.ToInt32(str1[1]);
+                    this.pictureBoxLogo.Location = new System.Drawing.Point(x, y);
+                }
+            }
+
+            //摇中号码界面“一次个数”的字体
+            string strYiCiGeShuFont = cf["YiCiGeShuFont"];
+            if (!string.IsNullOrEmpty(strYiCiGeShuFont))
+            {
+                Font f = (Font)fc.ConvertFromString(strYiCiGeShuFont);
+                lblYiCiGeShu1.Font = f;
+                lblYiCiGeShu2.Font = f;
+                lblYiCiGeShu3.Font = f;
+                lblYiCiGeShu4.Font = f;
+                lblYiCiGeShu5.Font = f;
+                lblYiCiGeShu6.Font = f;
+                lblYiCiGeShu7.Font = f;
+                lblYiCiGeShu8.Font = f;
+                lblYiCiGeShu9.Font = f;
+                lblYiCiGeShu10.Font = f;
+            }
+            string strYiCiGeShuColor = cf["YiCiGeShuColor"];
+            if (!string.IsNullOrEmpty(strYiCiGeShuColor))
+            {
+                Color c = System.Drawing.ColorTranslator.FromHtml(strYiCiGeShuColor);
+                lblYiCiGeShu1.ForeColor = c;
+                lblYiCiGeShu2.ForeColor = c;
+                lblYiCiGeShu3.ForeColor = c;
+                lblYiCiGeShu4.ForeColor = c;
+                lblYiCiGeShu5.ForeColor = c;
+                lblYiCiGeShu6.ForeColor = c;
+                lblYiCiGeShu7.ForeColor = c;
+                lblYiCiGeShu8.ForeColor = c;
+                lblYiCiGeShu9.ForeColor = c;
+                lblYiCiGeShu10.ForeColor = c;
+            }
+            string strYiCiGeShuText = cf["YiCiGeShuText"];
+            if (!string.IsNullOrEmpty(strYiCiGeShuText))
+            {
+                if ("空" == strYiCiGeShuText)
+                {
+                    lblYiCiGeShu1.Text = "<空>";
+                    lblYiCiGeShu2.Text = "<空>";
+                    lblYiCiGeShu3.Text = "<空>";
+                    lblYiCiGeShu4.Text = "<空>";
+                    lblYiCiGeShu5.Text = "<空>";
+                    lblYiCiGeShu6.Text = "<空>";
+                    lblYiCiGeShu7.Text = "<空>";
+                    lblYiCiGeShu8.Text = "<空>";
+                    lblYiCiGeShu9.Text = "<空>";
+                    lblYiCiGeShu10.Text = "<空>";
+                }
+                else if ("NULL" == strYiCiGeShuText)
+                {
+                    lblYiCiGeShu1.Text = "NULL";
+                    lblYiCiGeShu2.Text = "NULL";
+                    lblYiCiGeShu3.Text = "NULL";
+                    lblYiCiGeShu4.Text = "NULL";
+                    lblYiCiGeShu5.Text = "NULL";
+                    lblYiCiGeShu6.Text = "NULL";
+                    lblYiCiGeShu7.Text = "NULL";
+                    lblYiCiGeShu8.Text = "NULL";
+                    lblYiCiGeShu9.Text = "NULL";
+                    lblYiCiGeShu10.Text = "NULL";
+                }
+                else
+                {
+                    lblYiCiGeShu1.Text = "号码1";
+                    lblYiCiGeShu2.Text = "号码2";
+                    lblYiCiGeShu3.Text = "号码3";
+                    lblYiCiGeShu4.Text = "号码4";
+                    lblYiCiGeShu5.Text = "号码5";
+                    lblYiCiGeShu6.Text = "号码6";
+                    lblYiCiGeShu7.Text = "号码7";
+                    lblYiCiGeShu8.Text = "号码8";
+                    lblYiCiGeShu9.Text = "号码9";
+                    lblYiCiGeShu10.Text = "号码10";
+                }
+            }
+
+            string sYiCiChouQuGeShu = cf["YiCiChouQuGeShu"];
+            if (!string.IsNullOrEmpty(sYiCiChouQuGeShu))
+            {
+                try
+                {
+                    nudYiCiGeShu.Value = Convert.ToDecimal(sYiCiChouQuGeShu);
+                    gnYiCiChouQuGeShu = Decimal.ToInt32(nudYiCiGeShu.Value);
+                    if (1 == gnYiCiChouQuGeShu)
+                    {
+                        lblBingoNum.Visible = true;
+                        YiCiChouQuGeShuShow(0);
+                    }
+                    else
+                    {
+                        lblBingoNum.Visible = false;
+                        YiCiChouQuGeShuShow(gnYiCiChouQuGeShu);
+                    }
+
+                    radioButton10YiNei.Checked = true;
+                }
+                catch (Exception)
+                {
+                }
+            }
+            string s10YiShang = cf["10YiShang"];
+            if (!string.IsNullOrEmpty(s10YiShang))
+            {
+                try
+                {
+                    nud10YiShang.Value = Convert.ToDecimal(s10YiShang);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            radioButton10YiNei.Checked = true;
+
+            string strDaiYaoVisual = cf["DaiYaoVisual"];
+            if (!string.IsNullOrEmpty(strDaiYaoVisual) && ("0" == strDaiYaoVisual))
+            {
+                groupBoxDaiYao.Visible = false;
+                显示待摇号码DToolStripMenuItem.Checked = false;
+            }
+            string strYaoZhongVisual = cf["YaoZhongVisual"];
+            if (!string.IsNullOrEmpty(strYaoZhongVisual) && ("0" == strYaoZhongVisual))
+            {
+                groupBoxYaoZhong.Visible = false;
+                显示摇中号码YToolStripMenuItem.Checked = false;
+            }
+
+            string strIsAutoBingo = cf["AutoBingo"];
+            if (!string.IsNullOrEmpty(strIsAutoBingo))
+            {
+                if ("0" == strIsAutoBingo)
+                {
+                    gbIsAutoBingo = false;
+                    radioButtonShouDong.Checked = true;
+                }
+                else
+                {
+                    gbIsAutoBingo = true;
+                    radioButtonZiDong.Checked = true;
+                }
+            }
+
+            string strDelay = cf["GunDongSuDu"];
+            if (!string.IsNullOrEmpty(strDelay))
+            {
+                try
+                {
+                    nudGunDongSuDu.Value = Convert.ToDecimal(strDelay);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            string strZuoKuangKuan = cf["ZuoKuangKuan"];
+            if (!string.IsNullOrEmpty(strZuoKuangKuan))
+            {
+                try
+                {
+                    nudZuoKuan.Value = Convert.ToDecimal(strZuoKuangKuan);
+                    groupBoxDaiYao.Width = Convert.ToInt32(strZuoKuangKuan);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            string strZuoKuangGao = cf["ZuoKuangGao"];
+            if (!string.IsNullOrEmpty(strZuoKuangGao))
+            {
+                try
+                {
+                    nudZuoGao.Value = Convert.ToDecimal(strZuoKuangGao);
+                    groupBoxDaiYao.Height = Convert.ToInt32(strZuoKuangGao);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            string strYouKuangKuan = cf["YouKuangKuan"];
+            if (!string.IsNullOrEmpty(strYouKuangKuan))
+            {
+                try
+                {
+                    nudYouKuan.Value = Convert.ToDecimal(strYouKuangKuan);
+                    groupBoxYaoZhong.Width = Convert.ToInt32(strYouKuangKuan);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            string strYouKuangGao = cf["YouKuangGao"];
+            if (!string.IsNullOrEmpty(strYouKuangGao))
+            {
+                try
+                {
+                    nudYouGao.Value = Convert.ToDecimal(strYouKuangGao);
+                    groupBoxYaoZhong.Height = Convert.ToInt32(strYouKuangGao);
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+            string strHideAboutLoge = cf["HideAboutLogo"];
+            if (!string.IsNullOrEmpty(strHideAboutLoge))
+            {
+                if ("1" == strHideAboutLoge)
+                {
+                    HideAboutLogo.Checked = true;
+                    toolStripSplitButton1.Visible = false;
+                }
+                else
+                {
+                    HideAboutLogo.Checked = false;
+                    toolStripSplitButton1.Visible = true;
+                }
+            }
+            string strHideRegLoge = cf["HideRegisterLogo"];
+            if (!string.IsNullOrEmpty(strHideRegLoge))
+            {
+                if ("1" == strHideRegLoge)
+                {
+                    HideRegisterLogo.Checked = true;
+                    toolStripSplitButton2.Visible = false;
+                }
+                else
+                {
+                    HideRegisterLogo.Checked = false;
+                    toolStripSplitButton2.Visible = true;
+                }
+            }
+            string strYuYin = cf["YuYin"];
+            if (!string.IsNullOrEmpty(strYuYin))
+            {
+                if ("1" == strYuYin)
+                {
+                    gbYuYin = true;
+                    cbYuYin.Checked = true;
+                }
+                else
+                {
+                    gbYuYin = false;
+                    cbYuYin.Checked = false;
+                }
+            }
+
+            string strMusic = cf["Music"];
+            if (!string.IsNullOrEmpty(strMusic))
+            {
+                if ("1" == strMusic)
+                {
+                    gbMusic = true;
+                    cbMusic.Checked = true;
+                }
+                else
+                {
+                    gbMusic = false;
+                    cbMusic.Checked = false;
+                }
+            }
+
+            string strGunDongMusic = cf["GunDongMusic"];
+            if (!string.IsNullOrEmpty(strGunDongMusic))
+            {
+                tbGunDongMusic.Text = strGunDongMusic;
+            }
+            string strBingoMusic = cf["BingoMusic"];
+            if (!string.IsNullOrEmpty(strBingoMusic))
+            {
+                tbBingoMusic.Text = strBingoMusic;
+            }
+        }
+
+        /// <summary>
+        /// 获取系统中的语音库
+        /// </summary>
+        /// <returns></returns>
+        public List<string> GetYuYinKu()
+        {
+            List<string> lst = new List<string>();
+            ISpeechObjectTokens InstalledVoices = gVoice.GetVoices("", "");
+            int numVoices = InstalledVoices.Count;
+
+            // Build up the list of Voices
+            for (int i = 0; i < numVoices; i++)
+            {
+                string valVoice = InstalledVoices.Item(i).GetDescription(0);
+
+                lst.Add(valVoice);
+            }
+            return lst;
+        }
+
+        private void btnOpenNameList_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "txt文本文件(*.txt)|*.txt";
+            dialog.RestoreDirectory = true;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                string fName = dialog.FileName;
+                tbNameList.Text = fName;
+
+                HuiFuQuanJu();
+
+                LoadNumList(fName);
+
+                cf["NumList"] = fName;
+
+                radioButtonDaoRu.Checked = true;
+            }
+        }
+
+        /// <summary>
+        /// 重置待抽取和已抽取的号码
+        /// </summary>
+        private void HuiFuQuanJu()
+        {
+            gnBingoNum = 0;
+            gnBingoNumBenCi = 0;
+            lblBingoNum.Text = "000";
+            btnStart.Enabled = true;
+            btnStart.Focus();
+            btnStart.Text = "开始";
+
+            listBoxNameList.Items.Clear();
+            listBoxBingoNum.Items.Clear();
+            glistNumQuanBu.Clear();
+            glistNumQuanBuBak.Clear();
+            glistNumQuanBuToShow.Clear();
+            glistNumBingo.Clear();
+            //20160918:新增清空待抽中列表
+            glistNumDaiChouZhong.Clear();
+            //20160918:新增清空未标星号列表
+            glistNumWeiBiaoXingHao.Clear();
+            //20160919:新增清空屏蔽列表
+            glistNumPingBi.Clear();
+            //20171214:新增清空带摇号码dictionary
+            gdictNumDaiChouZhong.Clear();
+
+            gnCiShu = 0;
+            gbIsBingoing = false;
+
+            gsJiLu = "";
+            lblYiCiGeShu1.Text = "号码1";
+            lblYiCiGeShu2.Text = "号码2";
+            lblYiCiGeShu3.Text = "号码3";
+            lblYiCiGeShu4.Text = "号码4";
+            lblYiCiGeShu5.Text = "号码5";
+            lblYiCiGeShu6.Text = "号码6";
+            lblYiCiGeShu7.Text = "号码7";
+            lblYiCiGeShu8.Text = "号码8";
+            lblYiCiGeShu9.Text = "号码9";
+            lblYiCiGeShu10.Text = "号码10";
+
+            lblStatus.Text = "已抽取 0，" + "待抽取 0，" + "本次抽取 0";
+
+        }
+
+        /// <summary>
+        /// 加载号码文件【老方法：按行读取文件，不解析分隔符*】
+        /// </summary>
+        /// <param name="sFile">txt文件的完整路径</param>
+        private void LoadNumList_old(string sFile)
+        {
+            string s1 = "";
+            if (!File.Exists(sFile)) return;
+
+            using (StreamReader sr = new StreamReader(sFile, Encoding.Default))
+            {
+                s1 = sr.ReadToEnd();
+                sr.Close();
+            }
+
+            foreach (String s in s1.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))   //txt里的编号以"\r\n"换行
+            {
+                if (!string.IsNullOrEmpty(s.Trim()))
+                {
+                    glistNumQuanBu.Add(s.Trim());
+                    glistNumQuanBuBak.Add(s.Trim());
+                    glistNumQuanBuToShow.Add(s.Trim());
+                }
+            }
+
+            glistNumQuanBuToShow.Sort();
+            foreach (string s in glistNumQuanBuToShow)
+            {
+                listBoxNameList.Items.Add(s);
+            }
+
+        }
+
+        /// <summary>
+        /// 加载号码文件【新方法：按行读取文件，解析分隔符*】
+        /// </summary>
+        /// <param name="sFile">txt文件的完整路径名</param>
+        private void LoadNumList(string sFile)
+        {
+            string s1 = string.Empty;
+            if (!File.Exists(sFile))
+            {
+                MessageBox.Show("待导入的号码文件不存在！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            Encoding encoding = Encoding.Default;
+            try
+            {
+                encoding = EncodingType.GetType(sFile);
+            }
+            catch (Exception exxx)
+            {
+                MessageBox.Show(exxx.ToString(), "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+
+            using (StreamReader sr = new StreamReader(sFile, encoding))
+            {
+                s1 = sr.ReadToEnd();
+                sr.Close();
+            }
+
+            string[] strNum = s1.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries); //txt里的编号以"\r\n"换行
+            int iTemp = strNum.Length;
+            if ((iTemp > 20) && (!gbRegistered))
+            {
+                MessageBox.Show("该软件还没有注册！最多只可以导入20个号码！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                iTemp = 20;
+            }
+
+            string sTemp = string.Empty;
+            List<int> lstNumCi = new List<int>();  //用来排序最大次数
+            int maxCi = 0;  //最大次数
+            for (int i = 0; i < iTemp; i++)
+            {
+                sTemp = strNum[i];
+                if (!string.IsNullOrEmpty(sTemp))
+                {
+                    if (sTemp.Contains("*"))   //如果含有*号，说明号码和次数之间有*分割
+                    {
+                        string[] str1 = sTemp.Split(new char[] { '*' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (str1.Count<string>() == 2)
+                        {
+                            glistNumQuanBu.Add(str1[0]);
+                            glistNumQuanBuBak.Add(str1[0]);
+                            glistNumQuanBuToShow.Add(str1[0]);
+                            if (str1[1] == "0")
+                            {
+                                glistNumPingBi.Add(str1[0]);
+
+                            }
+                            else
+                            {
+                                glistNumDaiChouZhong.Add(str1[0]);  //【20170818】
+
+                                try
+                                {
+                                    maxCi = Convert.ToInt32(str1[1]);
+                                    gdictNumDaiChouZhong.Add(maxCi, str1[0]);
+                                    lstNumCi.Add(maxCi);   //先转成数字再存入列表中
+
+                                }
+                                catch (Exception exx)
+                                {
+                                    MessageBox.Show("导入txt文件出错，请检查文件的每行内容*是否有问题：" + exx.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
+                                }
+                            }
+                        }
+
+                    }
+                    else
+                    {
+                        glistNumQuanBu.Add(sTemp);
+                        glistNumQuanBuBak.Add(sTemp);  //【20170218】
+
+                        glistNumWeiBiaoXingHao.Add(sTemp);
+
+                        glistNumQuanBuToShow.Add(sTemp);
+                    }
+                }
+            }
+            lblStatus.Text = "已抽取 0，" + "待抽取 " + glistNumQuanBu.Count<string>().ToString();
+
+            lstNumCi.Sort();   //对待摇次数排序
+            int iii = lstNumCi.Count;
+
+            if ((iii > 0) && (lstNumCi[iii - 1] > glistNumQuanBu.Count))
+            {
+                MessageBox.Show("导入txt文件出错，请检查文件的每行内容是否有问题：最大次数大于总数！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (cbSortNumList.Checked) glistNumQuanBuToShow.Sort();    //如果左侧列表排序是1，则左侧列表排序，否则按原顺序显示
+            foreach (string s in glistNumQuanBuToShow)
+            {
+                listBoxNameList.Items.Add(s);
+            }
+
+        }
+
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            #region 主摇号方法
+
+            if (glistNumQuanBu.Count == 0)
+            {
+                MessageBox.Show("请导入待抽取的号码或名单！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnOpenNameList.Focus();
+                return;
+            }
+            gnGunDongSudu = decimal.ToInt32(nudGunDongSuDu.Value);
+            if (radioButton10YiNei.Checked)
+            {
+                gnYiCiChouQuGeShu = Decimal.ToInt32(nudYiCiGeShu.Value);
+
+                #region 1次抽1个号的情况
+
+                if (1 == gnYiCiChouQuGeShu)  //一次抽一个
+                {
+                    if (cbQiTaGongNeng.Checked)
+                    {
+                        if (rbQianJiGe.Checked)
+                        {
+                            gbQianJiGe = true;
+                            gbHaoMaHeXingHao = false;
+                        }
+                        else
+                        {
+                            gbQianJiGe = false;
+                            gbHaoMaHeXingHao = true;
+                        }
+                    }
+                    else
+                    {
+                        gbQianJiGe = false;
+                        gbHaoMaHeXingHao = false;
+                    }
+
+                    if (!gbHaoMaHeXingHao)
+                    {
+                        gnZhidingBingoNum = Decimal.ToInt32(nudNum.Value);
+                        if (glistNumQuanBu.Count < gnZhidingBingoNum)
+                        {
+                            gnZhidingBingoNum = glistNumQuanBu.Count;
+                        }
+
+                        if (gbIsAutoBingo)   //自动(全自动摇号)
+                        {
+                            btnStart.Text = "抽取…";
+                            btnStart.Enabled = false;
+                            gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run1));
+                            gThread.Start();
+
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                        }
+                        else
+                        {
+                            if (!gbIsBingoing)
+                            {
+                                gbIsBingoing = true;
+                                btnStart.Text = "暂停";
+                                gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run1));
+                                gThread.Start();
+
+                                if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                            }
+                            else
+                            {
+                                gbIsBingoing = false;
+                                btnStart.Text = "开始";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (gbIsAutoBingo)   //自动(全自动摇号)
+                        {
+                            btnStart.Text = "抽取…";
+                            btnStart.Enabled = false;
+                            gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run2));
+                            gThread.Start();
+
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                        }
+                        else
+                        {
+                            if (!gbIsBingoing)
+                            {
+                                gbIsBingoing = true;
+                                btnStart.Text = "暂停";
+                                gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run2));
+                                gThread.Start();
+
+                                if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                            }
+                            else
+                            {
+                                gbIsBingoing = false;
+                                btnStart.Text = "开始";
+                            }
+                        }
+                    }
+                }
+                #endregion
+                #region 1次抽多个号的情况
+                else   //一次抽多个
+                {
+                    if (gbIsAutoBingo)   //自动(全自动摇号)
+                    {
+                        btnStart.Text = "抽取…";
+                        btnStart.Enabled = false;
+                        gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run3));
+                        gThread.Start();
+
+                        if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                    }
+                    else
+                    {
+                        if (!gbIsBingoing)
+                        {
+                            gbIsBingoing = true;
+                            btnStart.Text = "暂停";
+                            gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run3));
+                            gThread.Start();
+
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                        }
+                        else
+                        {
+                            gbIsBingoing = false;
+                            btnStart.Text = "开始";
+                        }
+                    }
+
+                }
+                #endregion
+            }
+            else    //隔十万
+            {
+                gnYiCiChouQuGeShu = decimal.ToInt32(nud10YiShang.Value);
+
+                if (gbIsAutoBingo)   //自动(全自动摇号)
+                {
+                    btnStart.Text = "抽取…";
+                    btnStart.Enabled = false;
+                    gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run4));
+                    gThread.Start();
+
+                    btnStop.Visible = true;
+
+                    if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                }
+            }
+
+            #endregion
+        }
+
+        private void Run1()   //1次抽1个号
+        {
+            gnCiShu++;
+            string num = GetRandNumber();  //找此次摇中的号码
+            if (num != "")   //如果找到了而且还有号码可抽
+            {
+                if (gbMusic)    //摇号前的音乐
+                {
+                    PlayMusic(tbBingoMusic.Text.ToString(), false, false);
+                }
+                if(gbQianJiGe)
+                {
+                    for (int i = 0; i < gnZhidingBingoNum; i++)
+                    {
+                        if (!glistNumBingo.Contains(glistNumQuanBuBak[i]))
+                        {
+                            num = glistNumQuanBuBak[i];
+                            break; 
+                        }
+                    }
+                }
+                this.Invoke(new EventHandler((object s, EventArgs a) =>
+                {
+                    lblBingoNum.Text = num;
+                }));
+                glistNumBingo.Add(num);
+
+                glistNumQuanBu.Remove(num);
+                this.Invoke(new EventHandler((object s, EventArgs a) =>
+                {
+                    listBoxNameList.Items.Remove(num);
+                }));
+
+                this.Invoke(new EventHandler((object s, EventArgs a) =>
+                {
+                    listBoxBingoNum.Items.Insert(0, num);
+                }));
+                this.Invoke(new EventHandler((object s, EventArgs a) =>
+                {
+                    listBoxBingoNum.SelectedIndex = 0;
+                }));
+
+                gnBingoNum++;
+                gnBingoNumBenCi++;
+
+                string sStatus = "已抽取 " + gnBingoNum.ToString() + "，" +
+                    "待抽取 " + glistNumQuanBu.Count<string>().ToString() + "，" +
+                    "本次抽取 " + gnBingoNumBenCi.ToString(); ;
+                this.Invoke(new EventHandler((object s, EventArgs a) =>
+                {
+                    lblStatus.Text = sStatus;
+                }));
+
+                if (gbYuYin) PlayVoice(num);   //语音播放
+            }
+
+            this.Invoke(new EventHandler((object s, EventArgs a) =>
+            {
+                btnStart.Enabled = true;
+                btnStart.Text = "开始";
+                btnStart.Focus();
+            }));
+
+            gsJiLu += "\r\n" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + "第" + gnCiShu.ToString() + "次" + "  号码：" + num;   //记录到剪切板里   //【20170222】
+        }
+
+        private string GetRandNumber()    //从剩余号码中随机找一个号码
+        {
+            string num = "";
+            int k = 0;
+            int iCount = glistNumQuanBu.Count;
+            if (iCount > 1)
+            {
+                if (gbIsAutoBingo)  //自动摇号
+                {
+                    int mai = 0;
+                    gbIsBingoing = true;
+                    while (mai < 60)
+                    {
+                        k = NextSecureIndex(iCount);
+                        num = glistNumQuanBu[k];
+                        mai++;
+                        this.Invoke(new EventHandler((object s, EventArgs a) =>
+                        {
+                            lblBingoNum.Text = num;
+                        }));
+                        System.Threading.Thread.Sleep(gnGunDongSudu);
+                    }
+
+                    gbIsBingoing = false;
+                }
+                else        //手动摇号
+                {
+                    while (gbIsBingoing)
+                    {
+                        k = NextSecureIndex(iCount);
+                        num = glistNumQuanBu[k];
+                        this.Invoke(new EventHandler((object s, EventArgs a) =>
+                        {
+                            lblBingoNum.Text = num;
+                        }));
+                        System.Threading.Thread.Sleep(gnGunDongSudu);
+                    }
+                }
+            }
+            else if (iCount == 1)
+            {
+                num = glistNumQuanBu[0];
+            }
+            else
+            {
+                return "";
+            }
+            return num;
+        }
+
+        /// <summary>
+        /// 生成 [0, maxExclusive) 范围内均匀分布的随机下标
+        /// </summary>
+        private static int NextSecureIndex(int maxExclusive)
+        {
+            if (maxExclusive <= 1) return 0;
+
+            byte[] buffer = new byte[4];
+            uint range = (uint)maxExclusive;
+            uint limit = uint.MaxValue - (uint.MaxValue % range);
+            uint value;
+            using (RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider())
+            {
+                do
+                {
+                    rng.GetBytes(buffer);
+                    value = BitConverter.ToUInt32(buffer, 0);
+                } while (value >= limit);
+            }
+            return (int)(value % range);
+        }
+
+    }
+}
