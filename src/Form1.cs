@@ -55,6 +55,7 @@ namespace Bingo
             }));
             //中奖数量加1
             this.gnBingoNum++;
+            this.gnBingoNumBenCi++;
             // 更新状态信息
             string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 " + this.gnBingoNumBenCi.ToString();
 
@@ -530,6 +531,38 @@ namespace Bingo
         private void tbYaoZhong_TextChanged(object sender, EventArgs e)
         {
             groupBoxYaoZhong.Text = tbYaoZhongName.Text;
+        }
+
+        //修改左边框（待摇号码）的宽
+        private void nudZuoKuan_ValueChanged(object sender, EventArgs e)
+        {
+            int nValue = Decimal.ToInt32(nudZuoKuan.Value);
+            groupBoxDaiYao.Width = nValue;
+            cf["ZuoKuangKuan"] = nValue.ToString();
+        }
+
+        //修改左边框（待摇号码）的高
+        private void nudZuoGao_ValueChanged(object sender, EventArgs e)
+        {
+            int nValue = Decimal.ToInt32(nudZuoGao.Value);
+            groupBoxDaiYao.Height = nValue;
+            cf["ZuoKuangGao"] = nValue.ToString();
+        }
+
+        //修改右边框（摇中号码）的宽
+        private void nudYouKuan_ValueChanged(object sender, EventArgs e)
+        {
+            int nValue = Decimal.ToInt32(nudYouKuan.Value);
+            groupBoxYaoZhong.Width = nValue;
+            cf["YouKuangKuan"] = nValue.ToString();
+        }
+
+        //修改右边框（摇中号码）的高
+        private void nudYouGao_ValueChanged(object sender, EventArgs e)
+        {
+            int nValue = Decimal.ToInt32(nudYouGao.Value);
+            groupBoxYaoZhong.Height = nValue;
+            cf["YouKuangGao"] = nValue.ToString();
         }
 
         //=========================菜单栏==========================

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using SpeechLib;
 using System.Management;
 using System.Security.Cryptography;
 using AxWMPLib;
@@ -12,6 +11,24 @@ namespace Bingo
 {
     public partial class Form1 : Form
     {
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         private void InitializeComponent()
         {
@@ -2035,5 +2052,159 @@ namespace Bingo
             this.PerformLayout();
 
         }
+
+        private System.Windows.Forms.Label lblBingoNum;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripBingoNum;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体FToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 设置颜色CToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 居中MToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 恢复为000RToolStripMenuItem;
+        private System.Windows.Forms.ListBox listBoxBingoNum;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripYaoZhong;
+        private System.Windows.Forms.ToolStripMenuItem 导出EToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏EToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 清空CToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 回退TToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 作废ZToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体FToolStripMenuItem3;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton1;
+        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton2;
+        private System.Windows.Forms.Button btnStart;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripBtnStart;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体FToolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem 设置颜色CToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体颜色YToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏HToolStripMenuItem3;
+        private System.Windows.Forms.GroupBox groupBoxSet;
+        private System.Windows.Forms.CheckBox cbSortNumList;
+        private System.Windows.Forms.NumericUpDown nudYouGao;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.NumericUpDown nudYouKuan;
+        private System.Windows.Forms.NumericUpDown nudZuoGao;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.NumericUpDown nudZuoKuan;
+        private System.Windows.Forms.TextBox tbYaoZhongName;
+        private System.Windows.Forms.TextBox tbDaiYaoName;
+        private System.Windows.Forms.TextBox tbForm1Name;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.NumericUpDown nudGunDongSuDu;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton radioButton10YiShang;
+        private System.Windows.Forms.RadioButton radioButton10YiNei;
+        private System.Windows.Forms.NumericUpDown nud10YiShang;
+        private System.Windows.Forms.NumericUpDown nudYiCiGeShu;
+        private System.Windows.Forms.TextBox tbTitleFu;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnResetBJ;
+        private System.Windows.Forms.PictureBox pictureBoxBJ;
+        private System.Windows.Forms.RadioButton radioButtonDaoRu;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.RadioButton radioButtonZiDong;
+        private System.Windows.Forms.RadioButton radioButtonShouDong;
+        private System.Windows.Forms.Button btnReset;
+        private System.Windows.Forms.RadioButton radioButtonShengCheng;
+        private System.Windows.Forms.TextBox tbNameList;
+        private System.Windows.Forms.Button btnOpenNameList;
+        private System.Windows.Forms.NumericUpDown nudZongShu;
+        private System.Windows.Forms.TextBox tbTitle;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.GroupBox groupBoxQiTa;
+        private System.Windows.Forms.RadioButton rbHaoMaHeShunXu;
+        private System.Windows.Forms.RadioButton rbQianJiGe;
+        private System.Windows.Forms.Button btnHide;
+        private System.Windows.Forms.CheckBox cbQiTaGongNeng;
+        private System.Windows.Forms.NumericUpDown nudNum;
+        private System.Windows.Forms.GroupBox groupBoxYaoZhong;
+        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripTitle;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体FToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置颜色CToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 居中MToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏HToolStripMenuItem;
+        private System.Windows.Forms.GroupBox groupBoxDaiYao;
+        private System.Windows.Forms.ListBox listBoxNameList;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripNum;
+        private System.Windows.Forms.ToolStripMenuItem 删除选中行ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 导入IToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 导出EToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏HToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 设置字体FToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 打乱排序RToolStripMenuItem;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Label lblTitleFu;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripTitleFu;
+        private System.Windows.Forms.ToolStripMenuItem 副标题toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 副标题toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 副标题toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem 副标题toolStripMenuItem4;
+        private System.Windows.Forms.Label lblYiCiGeShu1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripYiCiGeShu;
+        private System.Windows.Forms.ToolStripMenuItem 字体toolStripMenuItemYiCiGeShu;
+        private System.Windows.Forms.ToolStripMenuItem 颜色toolStripMenuItemYiCiGeShu;
+        private System.Windows.Forms.ToolStripMenuItem 设置为空KToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置为NULLNToolStripMenuItem;
+        private System.Windows.Forms.Label lblYiCiGeShu2;
+        private System.Windows.Forms.Label lblYiCiGeShu3;
+        private System.Windows.Forms.Label lblYiCiGeShu4;
+        private System.Windows.Forms.Label lblYiCiGeShu5;
+        private System.Windows.Forms.Label lblYiCiGeShu10;
+        private System.Windows.Forms.Label lblYiCiGeShu9;
+        private System.Windows.Forms.Label lblYiCiGeShu8;
+        private System.Windows.Forms.Label lblYiCiGeShu7;
+        private System.Windows.Forms.Label lblYiCiGeShu6;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripMain;
+        private System.Windows.Forms.ToolStripMenuItem 显示标题TToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示副标题FToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示设置SToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示待摇号码DToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示摇中号码YToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示状态XToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示开始按钮KToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示语音设置RToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示音乐设置MToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 显示LogoLToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 全屏PToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 其他功能ZToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem 关于AToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 注册RToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem HideAboutLogo;
+        private System.Windows.Forms.ToolStripMenuItem HideRegisterLogo;
+        private System.Windows.Forms.Label lblStatus;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripStatus;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏状态信息ToolStripMenuItem;
+        private System.Windows.Forms.PictureBox pictureBoxLogo;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripLogo;
+        private System.Windows.Forms.ToolStripMenuItem 隐藏HToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 更换图片CToolStripMenuItem;
+        private System.Windows.Forms.Button btnWeiCanJian;
+        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.GroupBox groupBoxYuYin;
+        private System.Windows.Forms.CheckBox cbYuYin;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblYuSu;
+        private System.Windows.Forms.TrackBar trackBarYuSu;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.ComboBox comboBoxYuYinKu;
+        private System.Windows.Forms.GroupBox groupBoxMusic;
+        private System.Windows.Forms.Button btnStopMusic;
+        private System.Windows.Forms.CheckBox cbMusic;
+        private System.Windows.Forms.Button btnShanChuBingo;
+        private System.Windows.Forms.Button btnShanChuGD;
+        private System.Windows.Forms.Button btnShiTingBingo;
+        private System.Windows.Forms.Button btnBingoMusic;
+        private System.Windows.Forms.TextBox tbBingoMusic;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Button btnShiTingGD;
+        private System.Windows.Forms.Button btnGuDongMusic;
+        private System.Windows.Forms.TextBox tbGunDongMusic;
+        private System.Windows.Forms.Label label15;
+        private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1;
+        private System.Windows.Forms.ToolStripMenuItem 设置为默认MToolStripMenuItem;
     }
 }

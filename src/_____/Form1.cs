@@ -145,6 +145,21 @@ namespace Bingo
                 bIsMouseDown = false;
             }
         }
+        /// <summary>
+        /// 取消按钮：结束正在进行的抽取（10个以上），已抽中的号码保留
+        /// </summary>
+        private void btnStop_Click(object sender, EventArgs e)
+        {
+            if ((null != gThread) && gThread.IsAlive)
+            {
+                gThread.Abort();
+            }
+            gbIsBingoing = false;
+            btnStop.Visible = false;
+            btnStart.Enabled = true;
+            btnStart.Text = "开始";
+            btnStart.Focus();
+        }
 
         /// <summary>
         /// 标题鼠标拖动事件相关函数
@@ -507,6 +522,42 @@ namespace Bingo
                 pictureBoxLogo.Visible = false;
             }
         }
+        private void 显示语音设置RToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (显示语音设置RToolStripMenuItem.Checked)
+            {
+                groupBoxYuYin.Visible = true;
+            }
+            else
+            {
+                groupBoxYuYin.Visible = false;
+            }
+        }
+        private void 显示音乐设置MToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (显示音乐设置MToolStripMenuItem.Checked)
+            {
+                groupBoxMusic.Visible = true;
+            }
+            else
+            {
+                groupBoxMusic.Visible = false;
+            }
+        }
+        private void 全屏PToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (全屏PToolStripMenuItem.Checked)
+            {
+                //最大化，由Form1_Resize去掉边框进入全屏
+                this.WindowState = FormWindowState.Maximized;
+            }
+            else
+            {
+                //退出 全屏 模式
+                this.WindowState = FormWindowState.Normal;
+                this.FormBorderStyle = FormBorderStyle.Sizable;
+            }
+        }
 
         /// <summary>
         /// 关于右键与注册事件
@@ -522,6 +573,32 @@ namespace Bingo
             Register register = new Register();
             register.Owner = this;  //设置调用对话框的父窗体
             register.Show();
+        }
+        private void HideAboutLogo_Click(object sender, EventArgs e)
+        {
+            if (HideAboutLogo.Checked)
+            {
+                toolStripSplitButton1.Visible = false;
+                cf["HideAboutLogo"] = "1";
+            }
+            else
+            {
+                toolStripSplitButton1.Visible = true;
+                cf["HideAboutLogo"] = "0";
+            }
+        }
+        private void HideRegisterLogo_Click(object sender, EventArgs e)
+        {
+            if (HideRegisterLogo.Checked)
+            {
+                toolStripSplitButton2.Visible = false;
+                cf["HideRegisterLogo"] = "1";
+            }
+            else
+            {
+                toolStripSplitButton2.Visible = true;
+                cf["HideRegisterLogo"] = "0";
+            }
         }
 
         /// <summary>
@@ -719,6 +796,35 @@ namespace Bingo
         }
 
         /// <summary>
+        /// 号码名单右键操作：打乱排序（只改变显示的顺序）
+        /// </summary>
+        private void 打乱排序RToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            List<string> listTemp = new List<string>(glistNumQuanBu);
+            listBoxNameList.Items.Clear();
+            while (listTemp.Count > 0)
+            {
+                int k = NextSecureIndex(listTemp.Count);
+                listBoxNameList.Items.Add(listTemp[k]);
+                listTemp.RemoveAt(k);
+            }
+        }
+
+        /// <summary>
+        /// 号码名单排序显示，不排序时按导入的顺序显示
+        /// </summary>
+        private void cbSortNumList_Click(object sender, EventArgs e)
+        {
+            List<string> listTemp = new List<string>(glistNumQuanBu);
+            if (cbSortNumList.Checked) listTemp.Sort();
+            listBoxNameList.Items.Clear();
+            foreach (string s in listTemp)
+            {
+                listBoxNameList.Items.Add(s);
+            }
+        }
+
+        /// <summary>
         /// 启用【其他功能】，并关联模式
         /// </summary>
         private void CbQiTaGongNeng_Click(object sender, EventArgs e)
@@ -873,6 +979,40 @@ namespace Bingo
         }
 
         /// <summary>
+        /// 一次抽取10个以内：按个数显示号码
+        /// </summary>
+        private void radioButton10YiNei_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton10YiNei.Checked)
+            {
+                nudYiCiGeShu_ValueChanged(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// 一次抽取10个以上：号码显示在lblBingoNum上，不支持手动抽取模式
+        /// </summary>
+        private void radioButton10YiShang_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton10YiShang.Checked)
+            {
+                lblBingoNum.Visible = true;
+                YiCiChouQuGeShuShow(0);
+                if (radioButtonShouDong.Checked)
+                {
+                    MessageBox.Show("一次抽取10个以上的方式，不支持手动抽取模式！", "提示信息",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    radioButtonZiDong.Checked = true;  //选中自动摇号模式
+                }
+            }
+        }
+
+        private void nud10YiShang_ValueChanged(object sender, EventArgs e)
+        {
+            radioButton10YiShang.Checked = true;
+        }
+
+        /// <summary>
         /// 一次抽取号码的数量
         /// </summary>
         private void YiCiChouQuGeShuShow(int nGeShu)
@@ -969,6 +1109,234 @@ namespace Bingo
             {
                 bIsMouseDown = false;
             }
+        }
+
+        private void lblYiCiGeShu4_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu4_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu4.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu4.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu4.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu4_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu5_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu5_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu5.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu5.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu5.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu5_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu6_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu6_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu6.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu6.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu6.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu6_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu7_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu7_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu7.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu7.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu7.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu7_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu8_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu8_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu8.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu8.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu8.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu8_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu9_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu9_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu9.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu9.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu9.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu9_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        private void lblYiCiGeShu10_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void lblYiCiGeShu10_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = lblYiCiGeShu10.Left + e.X - pointMouseOffset.X;
+                int gnY = lblYiCiGeShu10.Top + e.Y - pointMouseOffset.Y;
+                lblYiCiGeShu10.Location = new Point(gnX, gnY);
+            }
+        }
+        private void lblYiCiGeShu10_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        /// <summary>
+        /// 待摇号码列表填满了组合框，拖动列表即移动组合框
+        /// </summary>
+        private void listBoxNameList_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void listBoxNameList_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = groupBoxDaiYao.Left + e.X - pointMouseOffset.X;
+                int gnY = groupBoxDaiYao.Top + e.Y - pointMouseOffset.Y;
+                groupBoxDaiYao.Location = new Point(gnX, gnY);
+            }
+        }
+        private void listBoxNameList_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        /// <summary>
+        /// 摇中号码列表填满了组合框，拖动列表即移动组合框
+        /// </summary>
+        private void listBoxBingoNum_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseDown(sender, e);
+        }
+        private void listBoxBingoNum_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = groupBoxYaoZhong.Left + e.X - pointMouseOffset.X;
+                int gnY = groupBoxYaoZhong.Top + e.Y - pointMouseOffset.Y;
+                groupBoxYaoZhong.Location = new Point(gnX, gnY);
+            }
+        }
+        private void listBoxBingoNum_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        /// <summary>
+        /// 多Lable右键菜单：字体、颜色、文字，对10个号码标签都有效
+        /// </summary>
+        private void 字体toolStripMenuItemYiCiGeShu_Click(object sender, EventArgs e)
+        {
+            FontDialog fountDialog1 = new FontDialog();
+            fountDialog1.AllowScriptChange = true;
+            fountDialog1.ShowColor = true;
+            fountDialog1.Font = lblYiCiGeShu1.Font;
+            fountDialog1.Color = lblYiCiGeShu1.ForeColor;
+            DialogResult result = fountDialog1.ShowDialog();
+            if (result != DialogResult.Cancel)
+            {
+                foreach (Label lbl in gYiCiGeShuLabels)
+                {
+                    lbl.Font = fountDialog1.Font;
+                }
+            }
+        }
+        private void 颜色toolStripMenuItemYiCiGeShu_Click(object sender, EventArgs e)
+        {
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.AllowFullOpen = true;
+            colorDialog.FullOpen = true;
+            colorDialog.ShowHelp = true;
+            colorDialog.Color = lblYiCiGeShu1.ForeColor;
+            DialogResult result = colorDialog.ShowDialog();
+            if (result != DialogResult.Cancel)
+            {
+                foreach (Label lbl in gYiCiGeShuLabels)
+                {
+                    lbl.ForeColor = colorDialog.Color;
+                }
+            }
+        }
+        private void 设置为空KToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (Label lbl in gYiCiGeShuLabels)
+            {
+                lbl.Text = "<空>";
+            }
+            cf["YiCiGeShuText"] = "空";
+        }
+        private void 设置为NULLNToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (Label lbl in gYiCiGeShuLabels)
+            {
+                lbl.Text = "NULL";
+            }
+            cf["YiCiGeShuText"] = "NULL";
+        }
+        private void 设置为默认MToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < gYiCiGeShuLabels.Length; i++)
+            {
+                gYiCiGeShuLabels[i].Text = "号码" + (i + 1).ToString();
+            }
+            cf["YiCiGeShuText"] = "默认";
         }
         #endregion 模式函数
     }

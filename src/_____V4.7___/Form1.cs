@@ -13,6 +13,60 @@ namespace Bingo
 {
     public partial class Form1 : Form
     {
+        private ConfigFile cf = new ConfigFile();   //配置文件config.ini
+
+        private int gnCiShu = 0;             //抽取的次数
+        private int gnBingoNum = 0;          //已抽取的数量
+        private int gnBingoNumBenCi = 0;     //本次抽取的数量（清空后重新计数）
+        private int gnGunDongSudu = 10;      //号码滚动的间隔（毫秒）
+        private int gnYiCiChouQuGeShu = 1;   //一次抽取的个数
+        private int gnZhidingBingoNum = 0;   //模式1：指定前几个
+
+        private bool gbIsAutoBingo = true;   //自动摇号
+        private bool gbIsBingoing = false;   //正在摇号
+        private bool gbMusic = false;        //启用音乐
+        private bool gbYuYin = false;        //启用语音
+        private bool gbQianJiGe = false;     //模式1：指定前几个
+        private bool gbHaoMaHeXingHao = false;   //模式2：带*号
+        private bool gbRegistered = false;   //是否已注册
+
+        private List<string> glistNumQuanBu = new List<string>();          //待抽取的号码
+        private List<string> glistNumQuanBuBak = new List<string>();       //导入时的全部号码
+        private List<string> glistNumQuanBuToShow = new List<string>();    //左侧列表显示的号码
+        private List<string> glistNumBingo = new List<string>();           //已抽中的号码
+        private List<string> glistNumWeiBiaoXingHao = new List<string>();  //未标*号的号码
+        private List<string> glistNumPingBi = new List<string>();          //屏蔽的号码（*0）
+        private List<string> glistNumDaiChouZhong = new List<string>();    //指定抽中的号码（*次数）
+        private Dictionary<int, string> gdictNumDaiChouZhong = new Dictionary<int, string>();   //第几次抽中哪个号码
+
+        private string gsJiLu = "";          //抽奖记录
+        private System.Threading.Thread gThread;   //摇号线程
+
+        private Label[] gYiCiGeShuLabels;    //一次抽多个号码时的10个号码标签
+
+        private Point pointMouseOffset;      //拖动控件时鼠标的偏移
+        private bool bIsMouseDown = false;   //是否正在拖动
+
+        private List<STFile> glistSTFile = new List<STFile>();   //抽奖历史文件
+        private CreationTimeSorter gCreationTimeSorter = new CreationTimeSorter();
+        private SpVoice gVoice = new SpVoice();   //语音
+
+        public Form1()
+        {
+            InitializeComponent();
+
+            gYiCiGeShuLabels = new Label[] { lblYiCiGeShu1, lblYiCiGeShu2, lblYiCiGeShu3, lblYiCiGeShu4, lblYiCiGeShu5,
+                                             lblYiCiGeShu6, lblYiCiGeShu7, lblYiCiGeShu8, lblYiCiGeShu9, lblYiCiGeShu10 };
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            //先生成号码（重置会把号码标签恢复为默认文字），再加载配置
+            btnReset_Click(sender, e);
+            LoadConfig();
+            comboBoxYuYinKu.DataSource = GetYuYinKu();
+        }
+
         /// <summary>
         /// 加载配置文件config.ini里的设置
         /// </summary>
@@ -489,6 +543,132 @@ namespace Bingo
                 lst.Add(valVoice);
             }
             return lst;
+        }
+
+        /// <summary>
+        /// 语音播放（异步，不等待读完）
+        /// </summary>
+        private void PlayVoice(string sText)
+        {
+            gVoice.Speak(sText, SpeechVoiceSpeakFlags.SVSFlagsAsync);
+        }
+
+        /// <summary>
+        /// 播放音乐
+        /// </summary>
+        /// <param name="sFile">音乐文件</param>
+        /// <param name="bShow">是否显示播放器</param>
+        /// <param name="bLoop">是否循环播放（不结束）</param>
+        private void PlayMusic(string sFile, bool bShow, bool bLoop)
+        {
+            this.Invoke(new EventHandler(delegate
+            {
+                axWindowsMediaPlayer1.Visible = bShow;
+                if (string.IsNullOrEmpty(sFile))
+                {
+                    axWindowsMediaPlayer1.Ctlcontrols.stop();
+                    return;
+                }
+                axWindowsMediaPlayer1.URL = sFile;
+                axWindowsMediaPlayer1.settings.setMode("loop", bLoop);
+                axWindowsMediaPlayer1.Ctlcontrols.play();
+            }));
+        }
+
+        private void cbYuYin_Click(object sender, EventArgs e)
+        {
+            if (cbYuYin.Checked)
+            {
+                gbYuYin = true;
+                cf["YuYin"] = "1";
+            }
+            else
+            {
+                gbYuYin = false;
+                cf["YuYin"] = "0";
+            }
+        }
+
+        private void trackBarYuSu_Scroll(object sender, EventArgs e)
+        {
+            gVoice.Rate = trackBarYuSu.Value;
+            lblYuSu.Text = trackBarYuSu.Value.ToString();
+        }
+
+        private void comboBoxYuYinKu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            gVoice.Voice = gVoice.GetVoices("", "").Item(comboBoxYuYinKu.SelectedIndex);
+        }
+
+        private void cbMusic_Click(object sender, EventArgs e)
+        {
+            if (cbMusic.Checked)
+            {
+                gbMusic = true;
+                cf["Music"] = "1";
+            }
+            else
+            {
+                gbMusic = false;
+                cf["Music"] = "0";
+            }
+        }
+
+        /// <summary>
+        /// 选择滚动音乐
+        /// </summary>
+        private void btnGuDongMusic_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "音乐文件(*.mp3;*.wav;*.wma;*.mid)|*.mp3;*.wav;*.wma;*.mid|所有文件(*.*)|*.*";
+            dialog.RestoreDirectory = true;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                tbGunDongMusic.Text = dialog.FileName;
+                cf["GunDongMusic"] = dialog.FileName;
+            }
+        }
+
+        /// <summary>
+        /// 选择中奖音乐
+        /// </summary>
+        private void btnBingoMusic_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "音乐文件(*.mp3;*.wav;*.wma;*.mid)|*.mp3;*.wav;*.wma;*.mid|所有文件(*.*)|*.*";
+            dialog.RestoreDirectory = true;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                tbBingoMusic.Text = dialog.FileName;
+                cf["BingoMusic"] = dialog.FileName;
+            }
+        }
+
+        private void btnShiTingGD_Click(object sender, EventArgs e)
+        {
+            PlayMusic(tbGunDongMusic.Text, false, false);
+        }
+
+        private void btnShiTingBingo_Click(object sender, EventArgs e)
+        {
+            PlayMusic(tbBingoMusic.Text, false, false);
+        }
+
+        private void btnShanChuGD_Click(object sender, EventArgs e)
+        {
+            tbGunDongMusic.Text = "";
+            cf["GunDongMusic"] = "";
+        }
+
+        private void btnShanChuBingo_Click(object sender, EventArgs e)
+        {
+            tbBingoMusic.Text = "";
+            cf["BingoMusic"] = "";
+        }
+
+        private void btnStopMusic_Click(object sender, EventArgs e)
+        {
+            axWindowsMediaPlayer1.Ctlcontrols.stop();
         }
 
         private void btnOpenNameList_Click(object sender, EventArgs e)
