@@ -524,25 +524,11 @@ namespace Bingo
         }
         private void 显示语音设置RToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (显示语音设置RToolStripMenuItem.Checked)
-            {
-                groupBoxYuYin.Visible = true;
-            }
-            else
-            {
-                groupBoxYuYin.Visible = false;
-            }
+            groupBoxYuYin.Visible = 显示语音设置RToolStripMenuItem.Checked;
         }
         private void 显示音乐设置MToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (显示音乐设置MToolStripMenuItem.Checked)
-            {
-                groupBoxMusic.Visible = true;
-            }
-            else
-            {
-                groupBoxMusic.Visible = false;
-            }
+            groupBoxMusic.Visible = 显示音乐设置MToolStripMenuItem.Checked;
         }
         private void 全屏PToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1117,12 +1103,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu4_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu4.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu4.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu4.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu4, e);
         }
         private void lblYiCiGeShu4_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1135,12 +1116,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu5_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu5.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu5.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu5.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu5, e);
         }
         private void lblYiCiGeShu5_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1153,12 +1129,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu6_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu6.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu6.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu6.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu6, e);
         }
         private void lblYiCiGeShu6_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1171,12 +1142,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu7_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu7.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu7.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu7.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu7, e);
         }
         private void lblYiCiGeShu7_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1189,12 +1155,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu8_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu8.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu8.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu8.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu8, e);
         }
         private void lblYiCiGeShu8_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1207,12 +1168,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu9_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu9.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu9.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu9.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu9, e);
         }
         private void lblYiCiGeShu9_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1225,12 +1181,7 @@ namespace Bingo
         }
         private void lblYiCiGeShu10_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = lblYiCiGeShu10.Left + e.X - pointMouseOffset.X;
-                int gnY = lblYiCiGeShu10.Top + e.Y - pointMouseOffset.Y;
-                lblYiCiGeShu10.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(lblYiCiGeShu10, e);
         }
         private void lblYiCiGeShu10_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1246,12 +1197,7 @@ namespace Bingo
         }
         private void listBoxNameList_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = groupBoxDaiYao.Left + e.X - pointMouseOffset.X;
-                int gnY = groupBoxDaiYao.Top + e.Y - pointMouseOffset.Y;
-                groupBoxDaiYao.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(groupBoxDaiYao, e);
         }
         private void listBoxNameList_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1267,16 +1213,24 @@ namespace Bingo
         }
         private void listBoxBingoNum_MouseMove(object sender, MouseEventArgs e)
         {
-            if (bIsMouseDown)
-            {
-                int gnX = groupBoxYaoZhong.Left + e.X - pointMouseOffset.X;
-                int gnY = groupBoxYaoZhong.Top + e.Y - pointMouseOffset.Y;
-                groupBoxYaoZhong.Location = new Point(gnX, gnY);
-            }
+            MoveByMouse(groupBoxYaoZhong, e);
         }
         private void listBoxBingoNum_MouseUp(object sender, MouseEventArgs e)
         {
             lblYiCiGeShu1_MouseUp(sender, e);
+        }
+
+        /// <summary>
+        /// 拖动时按鼠标的偏移移动控件
+        /// </summary>
+        private void MoveByMouse(Control control, MouseEventArgs e)
+        {
+            if (bIsMouseDown)
+            {
+                int gnX = control.Left + e.X - pointMouseOffset.X;
+                int gnY = control.Top + e.Y - pointMouseOffset.Y;
+                control.Location = new Point(gnX, gnY);
+            }
         }
 
         /// <summary>

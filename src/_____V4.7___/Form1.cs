@@ -614,33 +614,28 @@ namespace Bingo
             }
         }
 
-        /// <summary>
-        /// 选择滚动音乐
-        /// </summary>
         private void btnGuDongMusic_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = "音乐文件(*.mp3;*.wav;*.wma;*.mid)|*.mp3;*.wav;*.wma;*.mid|所有文件(*.*)|*.*";
-            dialog.RestoreDirectory = true;
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                tbGunDongMusic.Text = dialog.FileName;
-                cf["GunDongMusic"] = dialog.FileName;
-            }
+            XuanZeMusic(tbGunDongMusic, "GunDongMusic");
+        }
+
+        private void btnBingoMusic_Click(object sender, EventArgs e)
+        {
+            XuanZeMusic(tbBingoMusic, "BingoMusic");
         }
 
         /// <summary>
-        /// 选择中奖音乐
+        /// 选择音乐文件，路径显示在文本框里并记录到配置文件
         /// </summary>
-        private void btnBingoMusic_Click(object sender, EventArgs e)
+        private void XuanZeMusic(TextBox tbMusic, string sKey)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "音乐文件(*.mp3;*.wav;*.wma;*.mid)|*.mp3;*.wav;*.wma;*.mid|所有文件(*.*)|*.*";
             dialog.RestoreDirectory = true;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                tbBingoMusic.Text = dialog.FileName;
-                cf["BingoMusic"] = dialog.FileName;
+                tbMusic.Text = dialog.FileName;
+                cf[sKey] = dialog.FileName;
             }
         }
 
