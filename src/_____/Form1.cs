@@ -690,7 +690,7 @@ namespace Bingo
             }
             for (int i = nCount - 1; i >= 0; i--)
             {
-                string strSelectedItem = listBoxNameList.SelectedItem.ToString();
+                string strSelectedItem = listBoxNameList.SelectedItems[i].ToString();
                 glistNumQuanBu.Remove(strSelectedItem);     //删除全局号码List
                 glistNumQuanBuBak.Remove(strSelectedItem);  //删除全局号码的备份List
                 glistNumDaiChouZhong.Remove(strSelectedItem); //如字典中有对应的号码，则删除
@@ -707,7 +707,7 @@ namespace Bingo
                         }
                     }
                 }
-                listBoxNameList.Items.Remove(listBoxNameList.SelectedItem);
+                listBoxNameList.Items.Remove(strSelectedItem);
             }
         }
         /// <summary>
