@@ -150,17 +150,10 @@ namespace Bingo
         /// </summary>
         private void btnStop_Click(object sender, EventArgs e)
         {
-            if ((null != gThread) && gThread.IsAlive)
-            {
-                gThread.Abort();
-            }
-            gbIsBingoing = false;
+            //抽取个数清零：摇号线程抽完当前的号码就结束，记录已抽中的号码并恢复开始按钮
+            gnYiCiChouQuGeShu = 0;
             btnStop.Visible = false;
-            btnStart.Enabled = true;
-            btnStart.Text = "开始";
-            btnStart.Focus();
         }
-
         /// <summary>
         /// 标题鼠标拖动事件相关函数
         /// </summary>
