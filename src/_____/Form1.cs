@@ -145,6 +145,7 @@ namespace Bingo
                 bIsMouseDown = false;
             }
         }
+
         /// <summary>
         /// 取消按钮：结束正在进行的抽取（10个以上），已抽中的号码保留
         /// </summary>
@@ -154,6 +155,7 @@ namespace Bingo
             gnYiCiChouQuGeShu = 0;
             btnStop.Visible = false;
         }
+
         /// <summary>
         /// 标题鼠标拖动事件相关函数
         /// </summary>
