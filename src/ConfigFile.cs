@@ -15,31 +15,14 @@ namespace Bingo
         {
             get
             {
-                if (!File.Exists(fileName))
-                {
-                    return "";
-                }
-                foreach (string sLine in File.ReadAllLines(fileName, Encoding.UTF8))
-                {
-                    if (sLine.StartsWith(sKey + "="))
-                    {
-                        return sLine.Substring(sKey.Length + 1);
-                    }
-                }
-                return "";
+                List<string> lstLines = ReadLines();
+                int nIndex = IndexOfKey(lstLines, sKey);
+                return (-1 == nIndex) ? "" : lstLines[nIndex].Substring(sKey.Length + 1);
             }
             set
             {
-                List<string> lstLines = new List<string>();
-                if (File.Exists(fileName))
-                {
-                    lstLines.AddRange(File.ReadAllLines(fileName, Encoding.UTF8));
-                }
-                else
-                {
-                    lstLines.Add("[Bingo]");
-                }
-                int nIndex = lstLines.FindIndex(s => s.StartsWith(sKey + "="));
+                List<string> lstLines = ReadLines();
+                int nIndex = IndexOfKey(lstLines, sKey);
                 if (-1 == nIndex)
                 {
                     lstLines.Add(sKey + "=" + value);
@@ -50,6 +33,23 @@ namespace Bingo
                 }
                 File.WriteAllLines(fileName, lstLines, Encoding.UTF8);
             }
+        }
+
+        /// <summary>
+        /// 读出配置文件的每一行；文件不存在时只有节名
+        /// </summary>
+        private List<string> ReadLines()
+        {
+            if (!File.Exists(fileName))
+            {
+                return new List<string> { "[Bingo]" };
+            }
+            return new List<string>(File.ReadAllLines(fileName, Encoding.UTF8));
+        }
+
+        private static int IndexOfKey(List<string> lstLines, string sKey)
+        {
+            return lstLines.FindIndex(s => s.StartsWith(sKey + "="));
         }
     }
 }
