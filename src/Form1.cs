@@ -99,7 +99,7 @@ namespace Bingo
                     gbIsBingoing = true;
                     while (nTempNum < 90)
                     {
-                        nIndex = new Random().Next(0, nNum);
+                        nIndex = NextSecureIndex(nNum);
                         number = (string)glistNumQuanBu[nIndex];
                         nTempNum++;
                         this.Invoke(new EventHandler(delegate
@@ -115,7 +115,7 @@ namespace Bingo
                     //--------手动抽取---------
                     while (gbIsBingoing)
                     {
-                        nIndex = new Random().Next(0, nNum);
+                        nIndex = NextSecureIndex(nNum);
                         number = (string)glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
@@ -132,6 +132,16 @@ namespace Bingo
             else
             {
                 number = "";
+            }
+
+            //第几次抽中的号码由*后的数字指定；其他次从未标*号的号码中抽取，*0的号码不抽中
+            if (gdictNumDaiChouZhong.ContainsKey(gnCiShu) && glistNumQuanBu.Contains(gdictNumDaiChouZhong[gnCiShu]))
+            {
+                number = gdictNumDaiChouZhong[gnCiShu];
+            }
+            else if (glistNumWeiBiaoXingHao.Count > 0)
+            {
+                number = glistNumWeiBiaoXingHao[NextSecureIndex(glistNumWeiBiaoXingHao.Count)];
             }
 
             return number;
@@ -240,7 +250,7 @@ namespace Bingo
                         listYiCiGeShu.Clear();
                         for (int i = 0; i < gnYiCiChouQuGeShu; i++)
                         {
-                            nIndex = new Random().Next(0, nNum);
+                            nIndex = NextSecureIndex(nNum);
                             sTemp = (string)list2[nIndex];
                             listYiCiGeShu.Add(sTemp);
                             list2.RemoveAt(nIndex);
@@ -271,7 +281,7 @@ namespace Bingo
                         listYiCiGeShu.Clear();
                         for (int i = 0; i < gnYiCiChouQuGeShu; i++)
                         {
-                            nIndex = new Random().Next(0, nNum);
+                            nIndex = NextSecureIndex(nNum);
                             sTemp = (string)list2[nIndex];
                             listYiCiGeShu.Add(sTemp);
                             list2.RemoveAt(nIndex);
@@ -387,7 +397,7 @@ namespace Bingo
                         btnStart.Text = "开始";
                         btnStart.Focus();
                     }));
-                    return;
+                    break;
                 }
             }
 
@@ -430,7 +440,7 @@ namespace Bingo
                     gbIsBingoing = true;
                     while (nTempNum < 50)
                     {
-                        nIndex = new Random().Next(0, nNum);
+                        nIndex = NextSecureIndex(nNum);
                         number = (string)glistNumQuanBu[nIndex];
                         nTempNum++;
                         this.Invoke(new EventHandler(delegate
@@ -446,7 +456,7 @@ namespace Bingo
                     //--------手动抽取---------
                     while (gbIsBingoing)
                     {
-                        nIndex = new Random().Next(0, nNum);
+                        nIndex = NextSecureIndex(nNum);
                         number = (string)glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
@@ -699,11 +709,11 @@ namespace Bingo
             string newFileName = sFileName + ".new";
 
             //指定的文件 sFileName.new 不存在,直接返回
-            if (!File.Exists(newFileName))
+            if (!File.Exists(Application.StartupPath + @"\" + newFileName))
             {
                 return;
             }
-            bool bFileExists = File.Exists(sFileName);
+            bool bFileExists = File.Exists(Application.StartupPath + @"\" + sFileName);
 
             string startPath = Application.StartupPath;
             string updateFile = startPath + @"\" + sFileName;
@@ -869,7 +879,7 @@ namespace Bingo
                     }
                 }
                 sNewFile = DateTime.Now.ToString("MMddHHmm");
-                using (StreamWriter outfile = new StreamWriter(sHistory + @"\BingoOK_" + sNewFile + ".txt", false, Encoding.UTF8))
+                using (StreamWriter outfile = new StreamWriter(sHistory + @"\BingoOK_" + sNewFile + ".txt", true, Encoding.UTF8))
                 {
                     outfile.Write(sJiLu);
                     outfile.Close();
@@ -911,7 +921,7 @@ namespace Bingo
                 //更改边框为可以改变大小的
                 this.FormBorderStyle = FormBorderStyle.Sizable;
             }
-            else if (e.KeyCode == Keys.Return)
+            else if (e.KeyCode == Keys.Return && btnStart.Enabled)
             {
                 btnStart_Click(sender, e);
             }

@@ -914,9 +914,9 @@ namespace Bingo
                     if (!gbHaoMaHeXingHao)
                     {
                         gnZhidingBingoNum = Decimal.ToInt32(nudNum.Value);
-                        if (glistNumQuanBu.Count < gnZhidingBingoNum)
+                        if (glistNumQuanBuBak.Count < gnZhidingBingoNum)
                         {
-                            gnZhidingBingoNum = glistNumQuanBu.Count;
+                            gnZhidingBingoNum = glistNumQuanBuBak.Count;
                         }
 
                         if (gbIsAutoBingo)   //自动(全自动摇号)

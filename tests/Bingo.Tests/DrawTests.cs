@@ -75,18 +75,17 @@ namespace Bingo.Tests
             Open();
             Get<TextBox>("tbNameList").Text = WriteFile("mode1.txt", string.Join("\r\n", Names), Encoding.UTF8);
             Get<RadioButton>("radioButtonDaoRu").Checked = true;
-            Get<NumericUpDown>("nudNum").Value = 3;
+            // more than half the list: the last of the first 6 are still drawn in order when few are left
+            Get<NumericUpDown>("nudNum").Value = 6;
             Get<CheckBox>("cbQiTaGongNeng").Checked = true;
             Answer = DialogResult.Yes;
             Call("CbQiTaGongNeng_Click");
             Assert.Equal(Names.Length, List("glistNumQuanBu").Count);
 
-            Draw();
-            Draw();
-            Draw();
-            Assert.Equal(Names.Take(3), List("glistNumBingo"));
-            Assert.Equal(Names.Take(3).Reverse(), Items("listBoxBingoNum"));
-            Assert.Equal(Names.Skip(3).OrderBy(s => s), List("glistNumQuanBu").OrderBy(s => s));
+            for (int i = 0; i < 6; i++) Draw();
+            Assert.Equal(Names.Take(6), List("glistNumBingo"));
+            Assert.Equal(Names.Take(6).Reverse(), Items("listBoxBingoNum"));
+            Assert.Equal(Names.Skip(6).OrderBy(s => s), List("glistNumQuanBu").OrderBy(s => s));
         }
 
         [Fact]
@@ -104,6 +103,22 @@ namespace Bingo.Tests
             Assert.Equal(num, Items("listBoxBingoNum")[0]);
             Assert.Equal("已抽取 1，待抽取 19，本次抽取 1", Status);
             AssertNothingLost();
+        }
+
+        [Fact]
+        public void Mode2DrawsStarredNameAtItsTurnAndNeverTheShieldedOne()
+        {
+            Open();
+            Get<TextBox>("tbNameList").Text = WriteFile("mode2.txt", string.Join("\r\n", Names) + "\r\n甲*0\r\n乙*2", Encoding.UTF8);
+            Get<RadioButton>("radioButtonDaoRu").Checked = true;
+            Get<RadioButton>("rbHaoMaHeShunXu").Checked = true;
+            Get<CheckBox>("cbQiTaGongNeng").Checked = true;
+            Answer = DialogResult.Yes;
+            Call("CbQiTaGongNeng_Click");
+
+            for (int i = 0; i < 9; i++) Draw();
+            Assert.Equal("乙", List("glistNumBingo")[1]);
+            Assert.Equal(new[] { "甲" }, List("glistNumQuanBu"));
         }
 
         [Fact]
@@ -134,6 +149,12 @@ namespace Bingo.Tests
             Assert.Equal("已抽取 11，待抽取 9，本次抽取 11", Status);
             Assert.False(Get<Button>("btnStop").Visible);
             AssertNothingLost();
+
+            // more than are left: the last 9 are drawn and recorded
+            Draw();
+            Assert.Empty(List("glistNumQuanBu"));
+            Assert.All(List("glistNumBingo"), n => Assert.Contains(n, Get<string>("gsJiLu")));
+            Assert.True(Get<Button>("btnStart").Enabled);
 
             Get<RadioButton>("radioButtonShouDong").Checked = true;
             Assert.Equal(new[] { "一次抽取10个以上的方式，不支持手动抽取模式！" }, Messages);
@@ -166,7 +187,10 @@ namespace Bingo.Tests
         {
             Open();
             Call("Form1_KeyDown", F, new KeyEventArgs(Keys.Return));
+            // Enter again while the number rolls starts no second draw
+            Call("Form1_KeyDown", F, new KeyEventArgs(Keys.Return));
             WaitDraw();
+            for (int i = 0; i < 60; i++) Pump(5);
             Assert.Single(List("glistNumBingo"));
             Assert.Equal("已抽取 1，待抽取 19，本次抽取 1", Status);
         }

@@ -89,6 +89,13 @@ namespace Bingo.Tests
             string text = File.ReadAllText(Path.Combine(HistoryPath, file), Encoding.UTF8);
             Assert.Contains("第1次  号码：" + drawn[1], text);
             Assert.Contains("第2次  号码：" + drawn[0], text);
+
+            // a second window closed in the same minute keeps the first record
+            Open();
+            Draw();
+            F.Close();
+            string all = string.Concat(HistoryFiles().Select(n => File.ReadAllText(Path.Combine(HistoryPath, n), Encoding.UTF8)));
+            Assert.Contains("第2次  号码：" + drawn[0], all);
         }
 
         [Fact]
