@@ -691,6 +691,12 @@ namespace Bingo
         /// </summary>
         private void HuiFuQuanJu()
         {
+            //结束正在进行的摇号
+            if (null != gThread && gThread.IsAlive)
+            {
+                gThread.Abort();
+            }
+
             gnBingoNum = 0;
             gnBingoNumBenCi = 0;
             lblBingoNum.Text = "000";

@@ -49,6 +49,17 @@ namespace Bingo.Tests
             Get<NumericUpDown>("nudZongShu").Value = 30;
             Assert.Equal(new[] { "该软件还没有注册！最多只可以测试20个号码！" }, Messages);
             Assert.Equal(Enumerable.Range(1, 20).Select(i => i.ToString("D3")), Items("listBoxNameList"));
+
+            // 重置 while a number rolls: the roll ends, the draw thread does not fail, nothing is drawn into the new pool
+            string error = "";
+            System.AppDomain.CurrentDomain.UnhandledException += (s, e) => error += e.ExceptionObject;
+            Call("btnStart_Click");
+            Pump(20);
+            Call("btnReset_Click");
+            WaitDraw();
+            Assert.Equal("", error);
+            Assert.Equal(20, Items("listBoxNameList").Count);
+            Assert.Empty(Items("listBoxBingoNum"));
         }
 
         [Fact]
