@@ -707,17 +707,16 @@ namespace Bingo
         protected void RenameNewFile(string sFileName)
         {
             string newFileName = sFileName + ".new";
-
-            //指定的文件 sFileName.new 不存在,直接返回
-            if (!File.Exists(Application.StartupPath + @"\" + newFileName))
-            {
-                return;
-            }
-            bool bFileExists = File.Exists(Application.StartupPath + @"\" + sFileName);
-
             string startPath = Application.StartupPath;
             string updateFile = startPath + @"\" + sFileName;
             string updateNewFile = startPath + @"\" + newFileName;
+
+            //指定的文件 sFileName.new 不存在,直接返回
+            if (!File.Exists(updateNewFile))
+            {
+                return;
+            }
+            bool bFileExists = File.Exists(updateFile);
 
             if (!bFileExists)
             {
