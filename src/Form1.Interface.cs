@@ -998,7 +998,7 @@ namespace Bingo
         /// </summary>
         private void YiCiChouQuGeShuShow(int nGeShu)
         {
-            int nCount = gYiCiGeShuLabels.Count();
+            int nCount = gYiCiGeShuLabels.Length;
             //初始化标签的显示状态
             for (int i = 0; i < nCount; i++)
             {

@@ -121,7 +121,7 @@ namespace Bingo
             {
                 string[] str1 = sTitlePosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-                if (2 == str1.Count<string>())
+                if (2 == str1.Length)
                 {
                     int x = Convert.ToInt32(str1[0]);
                     int y = Convert.ToInt32(str1[1]);
@@ -154,7 +154,7 @@ namespace Bingo
             {
                 string[] str1 = sTitleFuPosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-                if (2 == str1.Count<string>())
+                if (2 == str1.Length)
                 {
                     int x = Convert.ToInt32(str1[0]);
                     int y = Convert.ToInt32(str1[1]);
@@ -167,7 +167,7 @@ namespace Bingo
             {
                 string[] str1 = sBingoNumPosition.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-                if (2 == str1.Count<string>())
+                if (2 == str1.Length)
                 {
                     int x = Convert.ToInt32(str1[0]);
                     int y = Convert.ToInt32(str1[1]);
@@ -247,7 +247,7 @@ namespace Bingo
             if (!string.IsNullOrEmpty(strLogoLocation))
             {
                 string[] str1 = strLogoLocation.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                if (2 == str1.Count<string>())
+                if (2 == str1.Length)
                 {
                     int x = Convert.ToInt32(str1[0]);
                     int y = Convert.ToInt32(str1[1]);
@@ -819,7 +819,7 @@ namespace Bingo
                     if (sTemp.Contains("*"))   //如果含有*号，说明号码和次数之间有*分割
                     {
                         string[] str1 = sTemp.Split(new char[] { '*' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (str1.Count<string>() == 2)
+                        if (str1.Length == 2)
                         {
                             glistNumQuanBu.Add(str1[0]);
                             glistNumQuanBuBak.Add(str1[0]);
@@ -860,7 +860,7 @@ namespace Bingo
                     }
                 }
             }
-            lblStatus.Text = "已抽取 0，" + "待抽取 " + glistNumQuanBu.Count<string>().ToString();
+            lblStatus.Text = "已抽取 0，" + "待抽取 " + glistNumQuanBu.Count.ToString();
 
             lstNumCi.Sort();   //对待摇次数排序
             int iii = lstNumCi.Count;
@@ -932,7 +932,7 @@ namespace Bingo
                             gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run1));
                             gThread.Start();
 
-                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);
                         }
                         else
                         {
@@ -943,7 +943,7 @@ namespace Bingo
                                 gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run1));
                                 gThread.Start();
 
-                                if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                                if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);    //不结束
                             }
                             else
                             {
@@ -961,7 +961,7 @@ namespace Bingo
                             gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run2));
                             gThread.Start();
 
-                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);
                         }
                         else
                         {
@@ -972,7 +972,7 @@ namespace Bingo
                                 gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run2));
                                 gThread.Start();
 
-                                if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                                if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);    //不结束
                             }
                             else
                             {
@@ -993,7 +993,7 @@ namespace Bingo
                         gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run3));
                         gThread.Start();
 
-                        if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                        if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);
                     }
                     else
                     {
@@ -1004,7 +1004,7 @@ namespace Bingo
                             gThread = new System.Threading.Thread(new System.Threading.ThreadStart(Run3));
                             gThread.Start();
 
-                            if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);    //不结束
+                            if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);    //不结束
                         }
                         else
                         {
@@ -1029,7 +1029,7 @@ namespace Bingo
 
                     btnStop.Visible = true;
 
-                    if (gbMusic) PlayMusic(tbGunDongMusic.Text.ToString(), false, true);
+                    if (gbMusic) PlayMusic(tbGunDongMusic.Text, false, true);
                 }
             }
 
@@ -1044,7 +1044,7 @@ namespace Bingo
             {
                 if (gbMusic)    //摇号前的音乐
                 {
-                    PlayMusic(tbBingoMusic.Text.ToString(), false, false);
+                    PlayMusic(tbBingoMusic.Text, false, false);
                 }
                 if(gbQianJiGe)
                 {
@@ -1082,8 +1082,8 @@ namespace Bingo
                 gnBingoNumBenCi++;
 
                 string sStatus = "已抽取 " + gnBingoNum.ToString() + "，" +
-                    "待抽取 " + glistNumQuanBu.Count<string>().ToString() + "，" +
-                    "本次抽取 " + gnBingoNumBenCi.ToString(); ;
+                    "待抽取 " + glistNumQuanBu.Count.ToString() + "，" +
+                    "本次抽取 " + gnBingoNumBenCi.ToString();
                 this.Invoke(new EventHandler((object s, EventArgs a) =>
                 {
                     lblStatus.Text = sStatus;

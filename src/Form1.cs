@@ -57,7 +57,7 @@ namespace Bingo
             this.gnBingoNum++;
             this.gnBingoNumBenCi++;
             // 更新状态信息
-            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 " + this.gnBingoNumBenCi.ToString();
+            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count.ToString() + "，本次抽取 " + this.gnBingoNumBenCi.ToString();
 
             this.Invoke(new EventHandler(delegate
             {
@@ -100,7 +100,7 @@ namespace Bingo
                     while (nTempNum < 90)
                     {
                         nIndex = NextSecureIndex(nNum);
-                        number = (string)glistNumQuanBu[nIndex];
+                        number = glistNumQuanBu[nIndex];
                         nTempNum++;
                         this.Invoke(new EventHandler(delegate
                         {
@@ -116,7 +116,7 @@ namespace Bingo
                     while (gbIsBingoing)
                     {
                         nIndex = NextSecureIndex(nNum);
-                        number = (string)glistNumQuanBu[nIndex];
+                        number = glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
                             lblBingoNum.Text = number;
@@ -127,7 +127,7 @@ namespace Bingo
             }
             else if (nNum == 1)
             {
-                number = (string)glistNumQuanBu[0];
+                number = glistNumQuanBu[0];
             }
             else
             {
@@ -197,7 +197,7 @@ namespace Bingo
             }
 
             // 更新状态信息
-            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 " + this.gnBingoNumBenCi.ToString();
+            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count.ToString() + "，本次抽取 " + this.gnBingoNumBenCi.ToString();
 
             this.Invoke(new EventHandler(delegate
             {
@@ -227,7 +227,7 @@ namespace Bingo
             string sTemp = "";
             int nIndex = 0;
 
-            int nNumQuanBu = glistNumQuanBu.Count<string>();
+            int nNumQuanBu = glistNumQuanBu.Count;
             int nNum = 0;
             //保存抽选结果
             List<string> listYiCiGeShu = new List<string>();
@@ -246,15 +246,15 @@ namespace Bingo
                         m++;
                         list2 = new List<string>(glistNumQuanBu);
                         //每个人随即去掉其中的一个对象，重复X次
-                        nNum = list2.Count<string>();
+                        nNum = list2.Count;
                         listYiCiGeShu.Clear();
                         for (int i = 0; i < gnYiCiChouQuGeShu; i++)
                         {
                             nIndex = NextSecureIndex(nNum);
-                            sTemp = (string)list2[nIndex];
+                            sTemp = list2[nIndex];
                             listYiCiGeShu.Add(sTemp);
                             list2.RemoveAt(nIndex);
-                            nNum = list2.Count<string>();
+                            nNum = list2.Count;
 
                             Thread.Sleep(gnGunDongSudu);
                         }
@@ -277,15 +277,15 @@ namespace Bingo
                     {
                         list2 = new List<string>(glistNumQuanBu);
                         //每个人随即去掉其中的一个对象，重复X次
-                        nNum = list2.Count<string>();
+                        nNum = list2.Count;
                         listYiCiGeShu.Clear();
                         for (int i = 0; i < gnYiCiChouQuGeShu; i++)
                         {
                             nIndex = NextSecureIndex(nNum);
-                            sTemp = (string)list2[nIndex];
+                            sTemp = list2[nIndex];
                             listYiCiGeShu.Add(sTemp);
                             list2.RemoveAt(nIndex);
-                            nNum = list2.Count<string>();
+                            nNum = list2.Count;
 
                             Thread.Sleep(gnGunDongSudu);
                         }
@@ -367,7 +367,7 @@ namespace Bingo
                     this.gnBingoNumBenCi++;
                     //更新状态信息
                     string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " +
-                                     this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 " +
+                                     this.glistNumQuanBu.Count.ToString() + "，本次抽取 " +
                                      this.gnBingoNumBenCi.ToString();
 
                     this.Invoke(new EventHandler(delegate
@@ -441,7 +441,7 @@ namespace Bingo
                     while (nTempNum < 50)
                     {
                         nIndex = NextSecureIndex(nNum);
-                        number = (string)glistNumQuanBu[nIndex];
+                        number = glistNumQuanBu[nIndex];
                         nTempNum++;
                         this.Invoke(new EventHandler(delegate
                         {
@@ -457,7 +457,7 @@ namespace Bingo
                     while (gbIsBingoing)
                     {
                         nIndex = NextSecureIndex(nNum);
-                        number = (string)glistNumQuanBu[nIndex];
+                        number = glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
                             lblBingoNum.Text = number;
@@ -468,7 +468,7 @@ namespace Bingo
             }
             else if (nNum == 1)
             {
-                number = (string)glistNumQuanBu[0];
+                number = glistNumQuanBu[0];
             }
             else
             {
@@ -961,7 +961,7 @@ namespace Bingo
                 {
                     listBoxNameList.Items.Add(s);
                 }
-                this.lblStatus.Text = "已抽取 0，待抽取 " + this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 0";
+                this.lblStatus.Text = "已抽取 0，待抽取 " + this.glistNumQuanBu.Count.ToString() + "，本次抽取 0";
             }
             else
             {
@@ -1024,7 +1024,7 @@ namespace Bingo
             //本次抽取数量清零
             this.gnBingoNumBenCi = 0;
             string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " +
-                             this.glistNumQuanBu.Count<string>().ToString() + "，本次抽取 " +
+                             this.glistNumQuanBu.Count.ToString() + "，本次抽取 " +
                              this.gnBingoNumBenCi.ToString();
             lblStatus.Text = sStatus;
         }
@@ -1053,7 +1053,7 @@ namespace Bingo
             this.gnBingoNumBenCi--;
             // 更新状态信息
             string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " +
-                             this.glistNumQuanBu.Count<string>().ToString();
+                             this.glistNumQuanBu.Count.ToString();
             lblStatus.Text = sStatus + "。回退成功：" + sTemp;
 
             //日志记录
@@ -1074,7 +1074,7 @@ namespace Bingo
             listBoxBingoNum.Items.RemoveAt(nIndex);
 
             // 更新状态信息
-            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count<string>().ToString();
+            string sStatus = "已抽取 " + this.gnBingoNum.ToString() + "，待抽取 " + this.glistNumQuanBu.Count.ToString();
             lblStatus.Text = sStatus + "。作废成功：" + sTemp;
 
             //日志记录
