@@ -905,10 +905,7 @@ namespace Bingo
             if (e.Button == MouseButtons.Left)
             {
                 bIsMouseDown = false;
-                int nX = pictureBoxLogo.Left;
-                int nY = pictureBoxLogo.Top;
-                string strLocation = nX.ToString() + "," + nY.ToString();
-                cf["LogoLocation"] = strLocation;
+                cf["LogoLocation"] = pictureBoxLogo.Left.ToString() + "," + pictureBoxLogo.Top.ToString();
             }
         }
         private void 隐藏HToolStripMenuItem1_Click(object sender, EventArgs e)

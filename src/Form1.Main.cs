@@ -77,16 +77,14 @@ namespace Bingo
             tbNameList.Text = cf["NumList"];
 
             //主窗体标题
-            string sMainTitle = string.Empty;
-            sMainTitle = cf["MainTitle"];
+            string sMainTitle = cf["MainTitle"];
             if (!string.IsNullOrEmpty(sMainTitle))
             {
                 this.Text = sMainTitle;
                 tbForm1Name.Text = sMainTitle;
             }
             //欢迎语
-            string sHuanYing = string.Empty;
-            sHuanYing = cf["HuanYing"];
+            string sHuanYing = cf["HuanYing"];
             if (!string.IsNullOrEmpty(sHuanYing))
             {
                 toolStripStatusLabel1.Text = sHuanYing;
@@ -107,8 +105,7 @@ namespace Bingo
             FontConverter fc = new FontConverter();
             if (!string.IsNullOrEmpty(strTitleFont))
             {
-                Font f = (Font)fc.ConvertFromString(strTitleFont);
-                lblTitle.Font = f;
+                lblTitle.Font = (Font)fc.ConvertFromString(strTitleFont);
             }
 
             string sTitleColor = cf["TitleColor"];
@@ -137,11 +134,9 @@ namespace Bingo
                 tbTitleFu.Text = sTitleFu;
             }
             string strTitleFuFont = cf["TitleFuFont"];
-            FontConverter fci = new FontConverter();
             if (!string.IsNullOrEmpty(strTitleFuFont))
             {
-                Font fu = (Font)fci.ConvertFromString(strTitleFuFont);
-                lblTitleFu.Font = fu;
+                lblTitleFu.Font = (Font)fc.ConvertFromString(strTitleFuFont);
             }
 
             string sTitleFuColor = cf["TitleFuColor"];
@@ -177,8 +172,7 @@ namespace Bingo
             string strBingoNumFont = cf["BingoNumFont"];
             if (!string.IsNullOrEmpty(strBingoNumFont))
             {
-                Font f = (Font)fc.ConvertFromString(strBingoNumFont);
-                lblBingoNum.Font = f;
+                lblBingoNum.Font = (Font)fc.ConvertFromString(strBingoNumFont);
             }
 
             string spBingoColor = cf["BingoNumColor"];
@@ -190,8 +184,7 @@ namespace Bingo
             string strBtnStartFont = cf["ButtonStartFont"];
             if (!string.IsNullOrEmpty(strBtnStartFont))
             {
-                Font f = (Font)fc.ConvertFromString(strBtnStartFont);
-                btnStart.Font = f;
+                btnStart.Font = (Font)fc.ConvertFromString(strBtnStartFont);
             }
 
             string sBtnStartBackColor = cf["ButtonStartBackColor"];
@@ -538,9 +531,7 @@ namespace Bingo
             // Build up the list of Voices
             for (int i = 0; i < numVoices; i++)
             {
-                string valVoice = InstalledVoices.Item(i).GetDescription(0);
-
-                lst.Add(valVoice);
+                lst.Add(InstalledVoices.Item(i).GetDescription(0));
             }
             return lst;
         }

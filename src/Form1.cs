@@ -158,10 +158,8 @@ namespace Bingo
                 PlayMusic(tbBingoMusic.Text, false, false);
             }
 
-            int nNum = 0;
-
             //如果列表为空，那么不往下走了
-            nNum = listAllNum.Count;
+            int nNum = listAllNum.Count;
             if (0 == nNum)
             {
                 return;
@@ -755,39 +753,29 @@ namespace Bingo
             cf["Title"] = this.tbTitle.Text;
 
             System.ComponentModel.TypeConverter fontConverter = new FontConverter();
-            string sFont = fontConverter.ConvertToString(lblTitle.Font);
-            cf["TitleFont"] = sFont;
+            cf["TitleFont"] = fontConverter.ConvertToString(lblTitle.Font);
 
-            string sTemp = ColorTranslator.ToHtml(this.lblTitle.ForeColor);
-            cf["TitleColor"] = sTemp;
+            cf["TitleColor"] = ColorTranslator.ToHtml(this.lblTitle.ForeColor);
 
             //副标题
             cf["TitleFuPosition"] = this.lblTitleFu.Left.ToString() + "," + this.lblTitleFu.Top.ToString();
             cf["TitleFu"] = this.tbTitleFu.Text;
 
-            System.ComponentModel.TypeConverter fontConverterTitleFu = new FontConverter();
-            string sFontTitleFu = fontConverterTitleFu.ConvertToString(lblTitleFu.Font);
-            cf["TitleFuFont"] = sFontTitleFu;
+            cf["TitleFuFont"] = fontConverter.ConvertToString(lblTitleFu.Font);
 
-            string sTempTitleFu = ColorTranslator.ToHtml(this.lblTitleFu.ForeColor);
-            cf["TitleFuColor"] = sTempTitleFu;
+            cf["TitleFuColor"] = ColorTranslator.ToHtml(this.lblTitleFu.ForeColor);
 
 
             //更改的文字的位置和大小
             cf["BingoNumPosition"] = this.lblBingoNum.Left.ToString() + "," + this.lblBingoNum.Top.ToString();
 
-            string sBingoNumFont = fontConverter.ConvertToString(lblBingoNum.Font);
-            cf["BingoNumFont"] = sBingoNumFont;
+            cf["BingoNumFont"] = fontConverter.ConvertToString(lblBingoNum.Font);
 
-            string sBingoNumColor = ColorTranslator.ToHtml(this.lblBingoNum.ForeColor);
-            cf["BingoNumColor"] = sBingoNumColor;
+            cf["BingoNumColor"] = ColorTranslator.ToHtml(this.lblBingoNum.ForeColor);
 
-            string sButtonStartFont = fontConverter.ConvertToString(btnStart.Font);
-            cf["ButtonStartFont"] = sButtonStartFont;
-            string sButtonStartBackColor = ColorTranslator.ToHtml(btnStart.BackColor);
-            cf["ButtonStartBackColor"] = sButtonStartBackColor;
-            string sButtonStartForeColor = ColorTranslator.ToHtml(btnStart.ForeColor);
-            cf["ButtonStartForeColor"] = sButtonStartForeColor;
+            cf["ButtonStartFont"] = fontConverter.ConvertToString(btnStart.Font);
+            cf["ButtonStartBackColor"] = ColorTranslator.ToHtml(btnStart.BackColor);
+            cf["ButtonStartForeColor"] = ColorTranslator.ToHtml(btnStart.ForeColor);
 
             //保存抽奖信息
             if ("" != gsJiLu)
@@ -796,20 +784,14 @@ namespace Bingo
             }
 
             //设置参数
-            int nValue = Decimal.ToInt32(nudYiCiGeShu.Value);
-            cf["YiCiChouQuGeShu"] = nValue.ToString();
-            int n10YiShang = Decimal.ToInt32(nud10YiShang.Value);
-            cf["10YiShang"] = n10YiShang.ToString();
+            cf["YiCiChouQuGeShu"] = Decimal.ToInt32(nudYiCiGeShu.Value).ToString();
+            cf["10YiShang"] = Decimal.ToInt32(nud10YiShang.Value).ToString();
             //设置参数  字体、颜色
-            var fontConverterTem = new FontConverter();
-            string sYiCiGeShuFont = fontConverterTem.ConvertToString(lblYiCiGeShu1.Font);
-            cf["YiCiGeShuFont"] = sYiCiGeShuFont;
-            string sYiCiGeShuColor = ColorTranslator.ToHtml(this.lblYiCiGeShu1.ForeColor);
-            cf["YiCiGeShuColor"] = sYiCiGeShuColor;
+            cf["YiCiGeShuFont"] = fontConverter.ConvertToString(lblYiCiGeShu1.Font);
+            cf["YiCiGeShuColor"] = ColorTranslator.ToHtml(this.lblYiCiGeShu1.ForeColor);
 
             //滚动速度
-            int nGunDongSuDu = Decimal.ToInt32(nudGunDongSuDu.Value);
-            cf["GunDongSuDu"] = nGunDongSuDu.ToString();
+            cf["GunDongSuDu"] = Decimal.ToInt32(nudGunDongSuDu.Value).ToString();
 
             //===检查更新并关闭程序===
             if (!this.gbRegistered)
@@ -850,8 +832,7 @@ namespace Bingo
                 {
                     foreach (string s in files)
                     {
-                        STFile STfile;
-                        STfile = new STFile();
+                        STFile STfile = new STFile();
 
                         FileInfo fi = new FileInfo(s);
                         STfile.sFileName = s;
