@@ -780,9 +780,9 @@ namespace Bingo
             {
                 encoding = EncodingType.GetType(sFile);
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
-                MessageBox.Show(exxx.ToString(), "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.ToString(), "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
             using (StreamReader sr = new StreamReader(sFile, encoding))
@@ -801,7 +801,7 @@ namespace Bingo
 
             string sTemp = string.Empty;
             List<int> lstNumCi = new List<int>();  //用来排序最大次数
-            int maxCi = 0;  //最大次数
+            int nCi = 0;  //次数
             for (int i = 0; i < iTemp; i++)
             {
                 sTemp = strNum[i];
@@ -826,14 +826,14 @@ namespace Bingo
 
                                 try
                                 {
-                                    maxCi = Convert.ToInt32(str1[1]);
-                                    gdictNumDaiChouZhong.Add(maxCi, str1[0]);
-                                    lstNumCi.Add(maxCi);   //先转成数字再存入列表中
+                                    nCi = Convert.ToInt32(str1[1]);
+                                    gdictNumDaiChouZhong.Add(nCi, str1[0]);
+                                    lstNumCi.Add(nCi);   //先转成数字再存入列表中
 
                                 }
-                                catch (Exception exx)
+                                catch (Exception ex)
                                 {
-                                    MessageBox.Show("导入txt文件出错，请检查文件的每行内容*是否有问题：" + exx.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    MessageBox.Show("导入txt文件出错，请检查文件的每行内容*是否有问题：" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;
                                 }
                             }
@@ -854,9 +854,9 @@ namespace Bingo
             lblStatus.Text = "已抽取 0，" + "待抽取 " + glistNumQuanBu.Count.ToString();
 
             lstNumCi.Sort();   //对待摇次数排序
-            int iii = lstNumCi.Count;
+            int nCount = lstNumCi.Count;
 
-            if ((iii > 0) && (lstNumCi[iii - 1] > glistNumQuanBu.Count))
+            if ((nCount > 0) && (lstNumCi[nCount - 1] > glistNumQuanBu.Count))
             {
                 MessageBox.Show("导入txt文件出错，请检查文件的每行内容是否有问题：最大次数大于总数！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -1102,13 +1102,13 @@ namespace Bingo
             {
                 if (gbIsAutoBingo)  //自动摇号
                 {
-                    int mai = 0;
+                    int nGunDongCiShu = 0;
                     gbIsBingoing = true;
-                    while (mai < 60)
+                    while (nGunDongCiShu < 60)
                     {
                         k = NextSecureIndex(iCount);
                         num = glistNumQuanBu[k];
-                        mai++;
+                        nGunDongCiShu++;
                         this.Invoke(new EventHandler((object s, EventArgs a) =>
                         {
                             lblBingoNum.Text = num;

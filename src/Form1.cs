@@ -95,13 +95,13 @@ namespace Bingo
                 if (gbIsAutoBingo)
                 {
                     //--------自动抽取---------
-                    int nTempNum = 0;
+                    int nGunDongCiShu = 0;
                     gbIsBingoing = true;
-                    while (nTempNum < 90)
+                    while (nGunDongCiShu < 90)
                     {
                         nIndex = NextSecureIndex(nNum);
                         number = glistNumQuanBu[nIndex];
-                        nTempNum++;
+                        nGunDongCiShu++;
                         this.Invoke(new EventHandler(delegate
                         {
                             lblBingoNum.Text = number;
@@ -236,12 +236,12 @@ namespace Bingo
                 if (gbIsAutoBingo)
                 {
                     //===========自动抽取=============
-                    int m = 0;
+                    int nGunDongCiShu = 0;
 
                     gbIsBingoing = true;
-                    while (m < 40)
+                    while (nGunDongCiShu < 40)
                     {
-                        m++;
+                        nGunDongCiShu++;
                         list2 = new List<string>(glistNumQuanBu);
                         //每个人随即去掉其中的一个对象，重复X次
                         nNum = list2.Count;
@@ -434,13 +434,13 @@ namespace Bingo
                 if (gbIsAutoBingo)
                 {
                     //--------自动抽取---------
-                    int nTempNum = 0;
+                    int nGunDongCiShu = 0;
                     gbIsBingoing = true;
-                    while (nTempNum < 50)
+                    while (nGunDongCiShu < 50)
                     {
                         nIndex = NextSecureIndex(nNum);
                         number = glistNumQuanBu[nIndex];
-                        nTempNum++;
+                        nGunDongCiShu++;
                         this.Invoke(new EventHandler(delegate
                         {
                             lblBingoNum.Text = number;
