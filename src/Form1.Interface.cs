@@ -634,7 +634,9 @@ namespace Bingo
                 {
                     pictureBoxBJ.ImageLocation = str;
                     pictureBoxBJ.SizeMode = PictureBoxSizeMode.StretchImage;
+                    Image imageOld = this.BackgroundImage;
                     this.BackgroundImage = Image.FromFile(str);
+                    imageOld?.Dispose();
                     this.BackgroundImageLayout = ImageLayout.Stretch;
                     cf["BackgroundImage"] = str;    //记录背景图片的路径
                     SetButtonTransparent(); //控件透明化
@@ -669,7 +671,9 @@ namespace Bingo
         private void BtnResetBJ_Click(object sender, EventArgs e)
         {
             pictureBoxBJ.ImageLocation = null;
+            Image imageOld = this.BackgroundImage;
             this.BackgroundImage = null;
+            imageOld?.Dispose();
             cf["BackgroundImage"] = "";    //记录背景图片的路径
         }
 
@@ -743,9 +747,9 @@ namespace Bingo
                     MessageBox.Show("导出成功! 请查看txt文件保存目录！", "提示信息",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("导出失败：" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -773,6 +777,7 @@ namespace Bingo
             if (result != DialogResult.Cancel)
             {
                 this.listBoxNameList.Font = fountDialog1.Font;
+                this.listBoxNameList.ForeColor = fountDialog1.Color;
             }
         }
 

@@ -834,6 +834,7 @@ namespace Bingo
                                 catch (Exception ex)
                                 {
                                     MessageBox.Show("导入txt文件出错，请检查文件的每行内容*是否有问题：" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    HuiFuQuanJu();
                                     return;
                                 }
                             }
@@ -859,6 +860,7 @@ namespace Bingo
             if ((nCount > 0) && (lstNumCi[nCount - 1] > glistNumQuanBu.Count))
             {
                 MessageBox.Show("导入txt文件出错，请检查文件的每行内容是否有问题：最大次数大于总数！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                HuiFuQuanJu();
                 return;
             }
 
@@ -1106,7 +1108,7 @@ namespace Bingo
                     gbIsBingoing = true;
                     while (nGunDongCiShu < 60)
                     {
-                        k = NextSecureIndex(iCount);
+                        k = NextSecureIndex(glistNumQuanBu.Count);
                         num = glistNumQuanBu[k];
                         nGunDongCiShu++;
                         this.Invoke(new EventHandler((object s, EventArgs a) =>
@@ -1122,7 +1124,7 @@ namespace Bingo
                 {
                     while (gbIsBingoing)
                     {
-                        k = NextSecureIndex(iCount);
+                        k = NextSecureIndex(glistNumQuanBu.Count);
                         num = glistNumQuanBu[k];
                         this.Invoke(new EventHandler((object s, EventArgs a) =>
                         {

@@ -99,7 +99,7 @@ namespace Bingo
                     gbIsBingoing = true;
                     while (nGunDongCiShu < 90)
                     {
-                        nIndex = NextSecureIndex(nNum);
+                        nIndex = NextSecureIndex(glistNumQuanBu.Count);
                         number = glistNumQuanBu[nIndex];
                         nGunDongCiShu++;
                         this.Invoke(new EventHandler(delegate
@@ -115,7 +115,7 @@ namespace Bingo
                     //--------手动抽取---------
                     while (gbIsBingoing)
                     {
-                        nIndex = NextSecureIndex(nNum);
+                        nIndex = NextSecureIndex(glistNumQuanBu.Count);
                         number = glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
@@ -438,7 +438,7 @@ namespace Bingo
                     gbIsBingoing = true;
                     while (nGunDongCiShu < 50)
                     {
-                        nIndex = NextSecureIndex(nNum);
+                        nIndex = NextSecureIndex(glistNumQuanBu.Count);
                         number = glistNumQuanBu[nIndex];
                         nGunDongCiShu++;
                         this.Invoke(new EventHandler(delegate
@@ -454,7 +454,7 @@ namespace Bingo
                     //--------手动抽取---------
                     while (gbIsBingoing)
                     {
-                        nIndex = NextSecureIndex(nNum);
+                        nIndex = NextSecureIndex(glistNumQuanBu.Count);
                         number = glistNumQuanBu[nIndex];
                         this.Invoke(new EventHandler(delegate
                         {
@@ -986,9 +986,9 @@ namespace Bingo
                     }
                     MessageBox.Show("导出成功! 请查看txt文件保存目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("导出失败：" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -1073,8 +1073,9 @@ namespace Bingo
             DialogResult result = fontDlg.ShowDialog();
             if (result != DialogResult.Cancel)
             {
-                //修改摇中号码列表的字体
+                //修改摇中号码列表的字体和颜色
                 listBoxBingoNum.Font = fontDlg.Font;
+                listBoxBingoNum.ForeColor = fontDlg.Color;
             }
         }
 

@@ -109,6 +109,32 @@ namespace Bingo.Tests
             return path;
         }
 
+        /// <summary>Fills the open Mono file dialog's name box and presses its Open or Save button.</summary>
+        protected static bool ChooseFile(string path)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                object dialog = form.GetType().GetField("owner", flags).GetValue(form);
+                if (!(dialog is FileDialog)) continue;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>Calls a handler that opens a modal dialog, and has the dialog answered by a timer once it shows.</summary>
+        protected static void WithDialog(Func<bool> answer, Action open)
+        {
+            using (var t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) => { if (answer()) t.Stop(); };
+                t.Start();
+                open();
+            }
+        }
+
         private void AnswerMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())

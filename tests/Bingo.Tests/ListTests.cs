@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -99,6 +100,12 @@ namespace Bingo.Tests
             Import(WriteFile("star.txt", "张三*0\r\n李四*4\r\n王五", new UTF8Encoding(false)));
             Assert.Single(Messages);
             Assert.Contains("最大次数大于总数", Messages[0]);
+            Assert.Empty(Pool);
+            Assert.Empty(Items("listBoxNameList"));
+
+            Import(WriteFile("star.txt", "张三*x\r\n李四", new UTF8Encoding(false)));
+            Assert.StartsWith("导入txt文件出错", Messages[1]);
+            Assert.Empty(Pool);
         }
 
         [Fact]
@@ -144,7 +151,7 @@ namespace Bingo.Tests
         }
 
         [Fact]
-        public void DeleteSelectedRowsRemovesThemFromPool()
+        public void DeleteSelectedRowsRemovesThemFromPoolEvenWhileRolling()
         {
             Open();
             ListBox box = Get<ListBox>("listBoxNameList");
@@ -155,6 +162,16 @@ namespace Bingo.Tests
             Assert.Equal(left, Items("listBoxNameList"));
             Assert.Equal(left, Pool);
             Assert.Equal(left, Get<List<string>>("glistNumQuanBuBak"));
+
+            Get<RadioButton>("radioButtonShouDong").Checked = true;
+            Call("btnStart_Click");
+            Pump(20);
+            box.ClearSelected();
+            for (int i = 2; i < left.Count; i++) box.SetSelected(i, true);
+            Call("删除选中行ToolStripMenuItem_Click");
+            for (int i = 0; i < 10; i++) Pump(5);
+            Draw();
+            Assert.Contains(Assert.Single(Get<List<string>>("glistNumBingo")), new[] { "001", "002" });
         }
 
         [Fact]
@@ -220,34 +237,46 @@ namespace Bingo.Tests
         }
 
         [Fact]
-        public void ExportWritesDrawnNumbersAsUtf8()
+        public void ExportWritesDrawnNumbersAsUtf8AndSaysWhenFileCannotBeWritten()
         {
             DrawThree();
             string path = Path.Combine(Dir, "export.txt");
             File.Delete(path);
             var drawn = Items("listBoxBingoNum");
-            using (var saver = new Timer { Interval = 100 })
-            {
-                saver.Tick += (s, e) => { if (SaveAs(path)) saver.Stop(); };
-                saver.Start();
-                Call("导出EToolStripMenuItem_Click");
-            }
+            WithDialog(() => ChooseFile(path), () => Call("导出EToolStripMenuItem_Click"));
             byte[] bytes = File.ReadAllBytes(path);
             Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, bytes.Take(3));
             Assert.Equal(string.Concat(drawn.Select(n => n + "\r\n")), File.ReadAllText(path, Encoding.UTF8));
             Assert.Contains(Messages, m => m.StartsWith("导出成功"));
+
+            Answer = DialogResult.Yes;
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                WithDialog(() => ChooseFile(path), () => Call("导出EToolStripMenuItem_Click"));
+                WithDialog(() => ChooseFile(path), () => Call("导出EToolStripMenuItem1_Click"));
+            }
+            Assert.Equal(2, Messages.Count(m => m.StartsWith("导出失败")));
         }
 
-        /// <summary>Fills the open Mono file dialog's name box and presses its Save button.</summary>
-        private static bool SaveAs(string path)
+        [Fact]
+        public void FontMenusSetFontColourOfEitherList()
         {
+            Open();
+            WithDialog(() => ChooseColour(Color.Blue), () => Call("设置字体FToolStripMenuItem3_Click"));
+            WithDialog(() => ChooseColour(Color.Green), () => Call("设置字体FToolStripMenuItem2_Click"));
+            Assert.Equal(Color.Blue, Get<ListBox>("listBoxBingoNum").ForeColor);
+            Assert.Equal(Color.Green, Get<ListBox>("listBoxNameList").ForeColor);
+        }
+
+        /// <summary>Sets the colour of the open Mono font dialog and presses its OK button.</summary>
+        private static bool ChooseColour(Color colour)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
             {
-                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                object dialog = form.GetType().GetField("owner", flags).GetValue(form);
-                if (!(dialog is FileDialog)) continue;
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                if (!(form.GetType().GetField("owner", flags).GetValue(form) is FontDialog dialog)) continue;
+                dialog.Color = colour;
+                ((Button)typeof(FontDialog).GetField("okButton", flags).GetValue(dialog)).PerformClick();
                 return true;
             }
             return false;

@@ -27,6 +27,28 @@ namespace Bingo.Tests
         }
 
         [Fact]
+        public void BackgroundImageChangesAndResetsReleasingTheOldOne()
+        {
+            Open();
+            string first = Path.Combine(Dir, "bj1.png"), second = Path.Combine(Dir, "bj2.png");
+            using (var bitmap = new Bitmap(4, 4))
+            {
+                bitmap.Save(first, System.Drawing.Imaging.ImageFormat.Png);
+                bitmap.Save(second, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            WithDialog(() => ChooseFile(first), () => Call("PictureBoxBJ_Click"));
+            Image shown = F.BackgroundImage;
+            WithDialog(() => ChooseFile(second), () => Call("PictureBoxBJ_Click"));
+            Assert.NotSame(shown, F.BackgroundImage);
+            Assert.Throws<ArgumentException>(() => shown.Width);
+
+            shown = F.BackgroundImage;
+            Call("BtnResetBJ_Click");
+            Assert.Null(F.BackgroundImage);
+            Assert.Throws<ArgumentException>(() => shown.Width);
+        }
+
+        [Fact]
         public void SettingsComeBackInNextWindow()
         {
             Open();
