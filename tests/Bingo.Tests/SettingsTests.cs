@@ -30,7 +30,8 @@ namespace Bingo.Tests
         public void BackgroundImageChangesAndResetsReleasingTheOldOne()
         {
             Open();
-            string first = Path.Combine(Dir, "bj1.png"), second = Path.Combine(Dir, "bj2.png");
+            // PNG files under another extension: Mono's open dialog lists no thumbnails of them, whose making can deadlock its Open button
+            string first = Path.Combine(Dir, "bj1.img"), second = Path.Combine(Dir, "bj2.img");
             using (var bitmap = new Bitmap(4, 4))
             {
                 bitmap.Save(first, System.Drawing.Imaging.ImageFormat.Png);
