@@ -109,19 +109,25 @@ namespace Bingo.Tests
             return path;
         }
 
-        /// <summary>Fills the open Mono file dialog's name box and presses its Open or Save button.</summary>
-        protected static bool ChooseFile(string path)
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        /// <summary>Finds the open Mono dialog of type T, lets fill set it, and presses the button kept in T's field of that name.</summary>
+        protected static bool AnswerDialog<T>(string button, Action<T> fill) where T : CommonDialog
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
             {
-                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                object dialog = form.GetType().GetField("owner", flags).GetValue(form);
-                if (!(dialog is FileDialog)) continue;
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                if (!(form.GetType().GetField("owner", Private).GetValue(form) is T dialog)) continue;
+                fill(dialog);
+                ((Button)typeof(T).GetField(button, Private).GetValue(dialog)).PerformClick();
                 return true;
             }
             return false;
+        }
+
+        /// <summary>Fills the open Mono file dialog's name box and presses its Open or Save button.</summary>
+        protected static bool ChooseFile(string path)
+        {
+            return AnswerDialog<FileDialog>("openSaveButton", d => ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(d)).Text = path);
         }
 
         /// <summary>Calls a handler that opens a modal dialog, and has the dialog answered by a timer once it shows.</summary>

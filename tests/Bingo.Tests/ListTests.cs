@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -262,24 +261,10 @@ namespace Bingo.Tests
         public void FontMenusSetFontColourOfEitherList()
         {
             Open();
-            WithDialog(() => ChooseColour(Color.Blue), () => Call("设置字体FToolStripMenuItem3_Click"));
-            WithDialog(() => ChooseColour(Color.Green), () => Call("设置字体FToolStripMenuItem2_Click"));
+            WithDialog(() => AnswerDialog<FontDialog>("okButton", d => d.Color = Color.Blue), () => Call("设置字体FToolStripMenuItem3_Click"));
+            WithDialog(() => AnswerDialog<FontDialog>("okButton", d => d.Color = Color.Green), () => Call("设置字体FToolStripMenuItem2_Click"));
             Assert.Equal(Color.Blue, Get<ListBox>("listBoxBingoNum").ForeColor);
             Assert.Equal(Color.Green, Get<ListBox>("listBoxNameList").ForeColor);
-        }
-
-        /// <summary>Sets the colour of the open Mono font dialog and presses its OK button.</summary>
-        private static bool ChooseColour(Color colour)
-        {
-            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
-            {
-                if (!(form.GetType().GetField("owner", flags).GetValue(form) is FontDialog dialog)) continue;
-                dialog.Color = colour;
-                ((Button)typeof(FontDialog).GetField("okButton", flags).GetValue(dialog)).PerformClick();
-                return true;
-            }
-            return false;
         }
     }
 }
